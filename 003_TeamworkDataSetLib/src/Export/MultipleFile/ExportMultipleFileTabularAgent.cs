@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+using TeamworkDataSetLib.Import;
+using System.IO;
+using TeamworkDataSetLib.Hybrid;
+
+namespace TeamworkDataSetLib.Export.MultipleFile
+{
+    public class ExportMultipleFileTabularAgent : ExportMultipleFileList
+    {
+        private Dictionary<int, StreamWriter> m_Agents;
+
+        public ExportMultipleFileTabularAgent(AgentDataSet agentDataSet, MultipleFileList dataSetFiles, string file)
+            : base(agentDataSet, dataSetFiles, file)
+        {
+            m_Agents = new Dictionary<int, StreamWriter>();
+        }
+
+        public override void WriteDataSet()
+        {
+            // Files are read one at a time; writers stay open across files so an agent's lines
+            // from all files go to one log in file order.
+            foreach (FileInfo file in m_MultipleFileList.Files)
+            {
+                m_DataSet.ActionDataSet = new ActionDataSet();
+                m_DataSet.ActionDataSet.ReadXml(file.FullName);
+                foreach (ActionDataSet.ActionTableRow actionTableRow in m_DataSet.ActionDataSet.ActionTable)
+                {
+                    if (m_Agents.ContainsKey(actionTableRow.AgentId) == false)
+                    {
+                        // Every AgentId in the action files must be in the agent table, or
+                        // FindByAgentId returns null and this throws.
+                        string name = m_DataSet.AgentDataSet.AgentTable.FindByAgentId(actionTableRow.AgentId).Name;
+                        // Agents with the same name share one path, so File.CreateText throws for
+                        // the second of them.
+                        string path = m_DirectoryInfo.FullName + "\\" + name + ".log";
+                        m_Agents.Add(actionTableRow.AgentId, File.CreateText(path));
+                    }
+                    m_Agents[actionTableRow.AgentId].WriteLine(m_DataSet.Get(actionTableRow).ToString("\t"));
+                }
+            }
+            // Writers are closed only at the end; an exception before this leaves them open.
+            IEnumerator<StreamWriter> streamWriters = m_Agents.Values.GetEnumerator();
+            while (streamWriters.MoveNext() == true)
+            {
+                streamWriters.Current.Close();
+            }
+        }
+
+    } // end of class ExportMultipleFileTabularAgent
+
+}

@@ -1,0 +1,30 @@
+using TeamworkDataSetLib;
+using TeamworkDiscretizationLib.Features.Inidividual;
+using TeamworkDataSetLib.Hybrid;
+using TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Original;
+
+namespace TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Derived
+{
+    /// <summary>
+    /// Speed over one window step, labelled by comparing it with the threshold.
+    /// </summary>
+    public class VelocitySlidingWindow : IndividualFeatureSlidingWindowThreshold
+    {
+        public VelocitySlidingWindow(Util.SlidingWindow slidingWindow, double threshold) : base(slidingWindow, threshold) { }
+
+        public override FeatureResults Process(ActionDataSetRow current, MultipleFileManager actionDataSet)
+        {
+            FeatureResults results = new FeatureResults();
+
+            ActionDataSetRow previous = m_SlidingWindow.GetPreviousActionDataSetRow(current, actionDataSet);
+
+            //Calculate Velocity
+            double deltaVelocity = Velocity.GetVelocity(previous, current);
+            Velocity.VelocityState state = Velocity.GetVelocityState(deltaVelocity, m_Threshold);
+
+            results.Add("Discrete", new FeatureResult(state.ToString()));
+            results.Add("Real", new FeatureResult(deltaVelocity + ""));
+            return results;
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using TeamworkDataSetLib;
+using TeamworkDiscretizationLib.Features.Inidividual;
+using TeamworkDataSetLib.Hybrid;
+
+namespace TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Original
+{
+    /// <summary>
+    /// Outputs the raw coordinates as text, using the current culture's number format.
+    /// </summary>
+    public class Position : IndividualFeature
+    {
+        public override FeatureResults Process(ActionDataSetRow current, MultipleFileManager actionDataSet)
+        {
+            FeatureResults results = new FeatureResults();
+            results.Add("X", new FeatureResult(current.X + ""));
+            results.Add("Y", new FeatureResult(current.Y + ""));
+            results.Add("Z", new FeatureResult(current.Z + ""));
+            return results;
+        }
+    }
+}

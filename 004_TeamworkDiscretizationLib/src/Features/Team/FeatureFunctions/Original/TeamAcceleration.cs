@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+using TeamworkDataSetLib;
+using TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Original;
+using TeamworkDataSetLib.Hybrid;
+namespace TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Original
+{
+    /// <summary>
+    /// Reports each team's mean acceleration as a state plus its "_Real" value.
+    /// </summary>
+    public class TeamAcceleration : TeamFeature
+    {
+        public override FeatureResults Process(Dictionary<int, List<ActionDataSetRow>> teamInformation, MultipleFileManager actionDataSet)
+        {
+            FeatureResults results = new FeatureResults();
+
+            foreach (int key in teamInformation.Keys)
+            {
+                List<ActionDataSetRow> teamInfo = teamInformation[key];
+                double mag;
+                ActionDataWrapper avgDir;
+                GetMeanInformation(teamInfo, out mag, out avgDir);
+                // Acceleration states use no threshold argument, unlike velocity and turning.
+                results.Add(key + "", new FeatureResult(Acceleration.GetAccelerationState(avgDir.Acceleration).ToString() + ""));
+                results.Add(key + "_Real", new FeatureResult(avgDir.Acceleration + ""));
+            }
+
+            return results;
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+using System.Linq;
+using TeamworkDiscretizationLib.Properties;
+
+namespace TeamworkDiscretizationLib.Util
+{
+    public class RandomExt : Random
+    {
+        private string[] m_GaussianNumbers;
+
+        /// <summary>
+        /// Each line of the GaussianNumbers resource becomes one table entry. A trailing newline
+        /// leaves an empty last entry.
+        /// </summary>
+        public RandomExt()
+        {
+           
+            string gaussianNumbers = Resources.GaussianNumbers;
+            string[] split = gaussianNumbers.Split('\n');
+            m_GaussianNumbers = split;
+
+        }
+
+        /// <summary>
+        /// Returns a normally distributed number picked at random from a precomputed table.
+        /// </summary>
+        /// <returns></returns>
+        public double NextGaussian()
+        {
+            // Next(n) returns an index in [0, n), so every entry can be picked with equal chance.
+            int rndNumber = Next(m_GaussianNumbers.Length);
+            // Double.Parse uses the current culture and throws on an entry it cannot read.
+            double number = Double.Parse(m_GaussianNumbers[rndNumber]);
+            
+            return number;
+        }
+    }
+}
