@@ -13,6 +13,150 @@ namespace WarfareDatasetLib {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class MoutDataSet : global::System.Data.DataSet {
         
+        private EventDataTable tableEvent;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public MoutDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            base.Relations.CollectionChanged += schemaChangedHandler;
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected MoutDataSet(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                base(info, context, false) {
+            if ((this.IsBinarySerialized(info, context) == true)) {
+                this.InitVars(false);
+                global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+                this.Tables.CollectionChanged += schemaChangedHandler1;
+                this.Relations.CollectionChanged += schemaChangedHandler1;
+                return;
+            }
+            string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
+            if ((this.DetermineSchemaSerializationMode(info, context) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+                if ((ds.Tables["Event"] != null)) {
+                    base.Tables.Add(new EventDataTable(ds.Tables["Event"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+            }
+            this.GetSerializationData(info, context);
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            this.Relations.CollectionChanged += schemaChangedHandler;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public EventDataTable Event {
+            get {
+                return this.tableEvent;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            MoutDataSet cln = ((MoutDataSet)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeTables() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeRelations() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
+            this.Reset();
+            global::System.Data.DataSet ds = new global::System.Data.DataSet();
+            ds.ReadXml(reader);
+            if ((ds.Tables["Event"] != null)) {
+                base.Tables.Add(new EventDataTable(ds.Tables["Event"]));
+            }
+            this.DataSetName = ds.DataSetName;
+            this.Prefix = ds.Prefix;
+            this.Namespace = ds.Namespace;
+            this.Locale = ds.Locale;
+            this.CaseSensitive = ds.CaseSensitive;
+            this.EnforceConstraints = ds.EnforceConstraints;
+            this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+            this.InitVars();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars(bool initTable) {
+            this.tableEvent = ((EventDataTable)(base.Tables["Event"]));
+            if ((initTable == true)) {
+                if ((this.tableEvent != null)) {
+                    this.tableEvent.InitVars();
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "MoutDataSet";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/MoutDataSet.xsd";
+            this.EnforceConstraints = true;
+            this.tableEvent = new EventDataTable();
+            base.Tables.Add(this.tableEvent);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
+            if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
+                this.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            MoutDataSet ds = new MoutDataSet();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            xs.Add(ds.GetSchemaSerializable());
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            return type;
+        }
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
@@ -20,6 +164,1768 @@ namespace WarfareDatasetLib {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class EventDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnnIdentifier;
+            
+            private global::System.Data.DataColumn columnstrTimeline;
+            
+            private global::System.Data.DataColumn columnDateTime;
+            
+            private global::System.Data.DataColumn columndTime;
+            
+            private global::System.Data.DataColumn columnstrName;
+            
+            private global::System.Data.DataColumn columnstrNote;
+            
+            private global::System.Data.DataColumn columnnColor;
+            
+            private global::System.Data.DataColumn columnnClassHandle;
+            
+            private global::System.Data.DataColumn columnstrFiringObjectId;
+            
+            private global::System.Data.DataColumn columnstrFiringObjectType;
+            
+            private global::System.Data.DataColumn columnnQuantityFired;
+            
+            private global::System.Data.DataColumn columnstrMunitionType;
+            
+            private global::System.Data.DataColumn columnstrDetonationResult;
+            
+            private global::System.Data.DataColumn columnMessageTypeID;
+            
+            private global::System.Data.DataColumn columnButtonID;
+            
+            private global::System.Data.DataColumn columnSourceID;
+            
+            private global::System.Data.DataColumn columnState;
+            
+            private global::System.Data.DataColumn columnValue;
+            
+            private global::System.Data.DataColumn columnEntityID;
+            
+            private global::System.Data.DataColumn columnFrameDelayActive;
+            
+            private global::System.Data.DataColumn columnArtifactActive;
+            
+            private global::System.Data.DataColumn columnFrameDelay;
+            
+            private global::System.Data.DataColumn columnPercentofArtifacting;
+            
+            private global::System.Data.DataColumn columnNetworkLatency;
+            
+            private global::System.Data.DataColumn columnKind;
+            
+            private global::System.Data.DataColumn columnType;
+            
+            private global::System.Data.DataColumn columnAmmoType;
+            
+            private global::System.Data.DataColumn columnRoundQuantity;
+            
+            private global::System.Data.DataColumn columnAcknowledgedFieldOne;
+            
+            private global::System.Data.DataColumn columnAcknowledgedFieldTwo;
+            
+            private global::System.Data.DataColumn columnProblemCode;
+            
+            private global::System.Data.DataColumn columnProblemState;
+            
+            private global::System.Data.DataColumn columnDistance;
+            
+            private global::System.Data.DataColumn columnBatteryVoltage;
+            
+            private global::System.Data.DataColumn columnFuelLevel;
+            
+            private global::System.Data.DataColumn columnLocation;
+            
+            private global::System.Data.DataColumn columnOrientation;
+            
+            private global::System.Data.DataColumn columnVelocity;
+            
+            private global::System.Data.DataColumn columnAcceleration;
+            
+            private global::System.Data.DataColumn columnAngularVelocity;
+            
+            private global::System.Data.DataColumn columnTurnRate;
+            
+            private global::System.Data.DataColumn columnOwnHeading;
+            
+            private global::System.Data.DataColumn columnEngineSpeed;
+            
+            private global::System.Data.DataColumn columnVehicleSpeed;
+            
+            private global::System.Data.DataColumn columnAzimuth;
+            
+            private global::System.Data.DataColumn columnAzimuthRate;
+            
+            private global::System.Data.DataColumn columnElevation;
+            
+            private global::System.Data.DataColumn columnElevationRate;
+            
+            private global::System.Data.DataColumn columnRoll;
+            
+            private global::System.Data.DataColumn columnHorizontal;
+            
+            private global::System.Data.DataColumn columnVertical;
+            
+            private global::System.Data.DataColumn columnControl;
+            
+            private global::System.Data.DataColumn columnFOVHorizontalAngle;
+            
+            private global::System.Data.DataColumn columnFOVVerticalAngle;
+            
+            private global::System.Data.DataColumn columnPowerMode;
+            
+            private global::System.Data.DataColumn columnSensorMode;
+            
+            private global::System.Data.DataColumn columnBrightness;
+            
+            private global::System.Data.DataColumn columnContrast;
+            
+            private global::System.Data.DataColumn columnFocus;
+            
+            private global::System.Data.DataColumn columnIRMode;
+            
+            private global::System.Data.DataColumn columnReticle;
+            
+            private global::System.Data.DataColumn columnSymbolBrightness;
+            
+            private global::System.Data.DataColumn columnReticleBrightness;
+            
+            private global::System.Data.DataColumn columnZoom;
+            
+            private global::System.Data.DataColumn columnFrameIntegration;
+            
+            private global::System.Data.DataColumn columnOilPressure;
+            
+            private global::System.Data.DataColumn columnCoolantTemperature;
+            
+            private global::System.Data.DataColumn columnLoaderStatus;
+            
+            private global::System.Data.DataColumn columnRemainingRounds;
+            
+            private global::System.Data.DataColumn columnWeapon;
+            
+            private global::System.Data.DataColumn columnPacketType;
+            
+            private global::System.Data.DataColumn columnPacketSize;
+            
+            private global::System.Data.DataColumn columnSequenceNumber;
+            
+            private global::System.Data.DataColumn columnSequencePad;
+            
+            private global::System.Data.DataColumn columnSender;
+            
+            private global::System.Data.DataColumn columnSenderPad;
+            
+            private global::System.Data.DataColumn columnPriority;
+            
+            private global::System.Data.DataColumn columnTargetQuantity;
+            
+            private global::System.Data.DataColumn columnTarget;
+            
+            private global::System.Data.DataColumn columnTargetPad;
+            
+            private global::System.Data.DataColumn columnTargetIDField;
+            
+            private global::System.Data.DataColumn columnTargetType;
+            
+            private global::System.Data.DataColumn columnSubTargetType;
+            
+            private global::System.Data.DataColumn columnSPCTargetType;
+            
+            private global::System.Data.DataColumn columnActionType;
+            
+            private global::System.Data.DataColumn columnActionPad;
+            
+            private global::System.Data.DataColumn columnScreenNumber;
+            
+            private global::System.Data.DataColumn columnText;
+            
+            private global::System.Data.DataColumn columnControlMode;
+            
+            private global::System.Data.DataColumn columnSequenceMode;
+            
+            private global::System.Data.DataColumn columnScreenPosition;
+            
+            private global::System.Data.DataColumn columnSiteID;
+            
+            private global::System.Data.DataColumn columnHostID;
+            
+            private global::System.Data.DataColumn columnNumberofPoints;
+            
+            private global::System.Data.DataColumn columnPositions;
+            
+            private global::System.Data.DataColumn columnRobot;
+            
+            private global::System.Data.DataColumn columnContact;
+            
+            private global::System.Data.DataColumn columnContactStatus;
+            
+            private global::System.Data.DataColumn columnDistanceToContact;
+            
+            private global::System.Data.DataColumn columnCertaintyLevel;
+            
+            private global::System.Data.DataColumn columnIdentifiedContacts;
+            
+            private global::System.Data.DataColumn columnHoldReturnFire;
+            
+            private global::System.Data.DataColumn columnEngageLevel;
+            
+            private global::System.Data.DataColumn columnBehaviorName;
+            
+            private global::System.Data.DataColumn columnBehaviorID;
+            
+            private global::System.Data.DataColumn columnValidBehaviors;
+            
+            private global::System.Data.DataColumn columnNumberOfBehaviors;
+            
+            private global::System.Data.DataColumn columnDefaultBehaviors;
+            
+            private global::System.Data.DataColumn columnDefaultBehaviorValues;
+            
+            private global::System.Data.DataColumn columnNumberOfDefaultBehaviors;
+            
+            private global::System.Data.DataColumn columnRequestor;
+            
+            private global::System.Data.DataColumn columnBehaviorTaskID;
+            
+            private global::System.Data.DataColumn columnExpansion;
+            
+            private global::System.Data.DataColumn columnOperator;
+            
+            private global::System.Data.DataColumn columnResponse;
+            
+            private global::System.Data.DataColumn columnReason;
+            
+            private global::System.Data.DataColumn columnID;
+            
+            private global::System.Data.DataColumn columnDestinationID;
+            
+            private global::System.Data.DataColumn columnSensorID;
+            
+            private global::System.Data.DataColumn columnZoomLevel;
+            
+            private global::System.Data.DataColumn columnArticulationRotation;
+            
+            private global::System.Data.DataColumn columnLaseEvent;
+            
+            private global::System.Data.DataColumn columnOrigin;
+            
+            private global::System.Data.DataColumn columnDirection;
+            
+            private global::System.Data.DataColumn columnSight;
+            
+            private global::System.Data.DataColumn columnHit;
+            
+            private global::System.Data.DataColumn columnEntityForce;
+            
+            private global::System.Data.DataColumn columnEntityLocation;
+            
+            private global::System.Data.DataColumn columnEntityOrigin;
+            
+            private global::System.Data.DataColumn columnLaseOriginator;
+            
+            private global::System.Data.DataColumn columnTerrainType;
+            
+            private global::System.Data.DataColumn columnTerrainFile;
+            
+            private global::System.Data.DataColumn columnZone;
+            
+            private global::System.Data.DataColumn columnZoneLetter;
+            
+            private global::System.Data.DataColumn columnEasting;
+            
+            private global::System.Data.DataColumn columnNorthing;
+            
+            private global::System.Data.DataColumn columnTBDWidth;
+            
+            private global::System.Data.DataColumn columnTBDLong;
+            
+            private global::System.Data.DataColumn columnDatum;
+            
+            private global::System.Data.DataColumn columnDatumID;
+            
+            private global::System.Data.DataColumn columnDetonationRange;
+            
+            private global::System.Data.DataColumn columnMunitionName;
+            
+            private global::System.Data.DataColumn columnMunitionType;
+            
+            private global::System.Data.DataColumn columnDamage;
+            
+            private global::System.Data.DataColumn columnRange;
+            
+            private global::System.Data.DataColumn columnBCISData;
+            
+            private global::System.Data.DataColumn columnBurstType;
+            
+            private global::System.Data.DataColumn columnResult;
+            
+            private global::System.Data.DataColumn columnNumberOfParts;
+            
+            private global::System.Data.DataColumn columnMunitionID;
+            
+            private global::System.Data.DataColumn columnArticulationPartType;
+            
+            private global::System.Data.DataColumn columnAttackerID;
+            
+            private global::System.Data.DataColumn columnEventID;
+            
+            private global::System.Data.DataColumn columnEntityType;
+            
+            private global::System.Data.DataColumn columnEntityGuise;
+            
+            private global::System.Data.DataColumn columnEntityAppearance;
+            
+            private global::System.Data.DataColumn columnEntityOrientation;
+            
+            private global::System.Data.DataColumn columnEntityVelocity;
+            
+            private global::System.Data.DataColumn columnReckoning;
+            
+            private global::System.Data.DataColumn columnNumberOfArticulations;
+            
+            private global::System.Data.DataColumn columnArticulationParameterTypes;
+            
+            private global::System.Data.DataColumn columnNumberOfArticulationParameters;
+            
+            private global::System.Data.DataColumn columnArticulationParameters;
+            
+            private global::System.Data.DataColumn columnEntityBumperID;
+            
+            private global::System.Data.DataColumn columnDetonationLocation;
+            
+            private global::System.Data.DataColumn columnSightID;
+            
+            private global::System.Data.DataColumn columnTrackingOnOff;
+            
+            private global::System.Data.DataColumn columnWeaponType;
+            
+            private global::System.Data.DataColumn columnTrigger;
+            
+            private global::System.Data.DataColumn columnPauseResume;
+            
+            private global::System.Data.DataColumn columnFiringObjectMarking;
+            
+            private global::System.Data.DataColumn columnFiringObjectForce;
+            
+            private global::System.Data.DataColumn columnTargetObjectType;
+            
+            private global::System.Data.DataColumn columnTargetObjectMarking;
+            
+            private global::System.Data.DataColumn columnTargetObjectForce;
+            
+            private global::System.Data.DataColumn columnTargetObjectId;
+            
+            private global::System.Data.DataColumn columnEnumeration;
+            
+            private global::System.Data.DataColumn columnSteeringPosition;
+            
+            private global::System.Data.DataColumn columnAcceleratorPosition;
+            
+            private global::System.Data.DataColumn columnBrakePosition;
+            
+            private global::System.Data.DataColumn columnTransmissionGear;
+            
+            public event EventRowChangeEventHandler EventRowChanging;
+            
+            public event EventRowChangeEventHandler EventRowChanged;
+            
+            public event EventRowChangeEventHandler EventRowDeleting;
+            
+            public event EventRowChangeEventHandler EventRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public EventDataTable() {
+                this.TableName = "Event";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal EventDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected EventDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn nIdentifierColumn {
+                get {
+                    return this.columnnIdentifier;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn strTimelineColumn {
+                get {
+                    return this.columnstrTimeline;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DateTimeColumn {
+                get {
+                    return this.columnDateTime;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn dTimeColumn {
+                get {
+                    return this.columndTime;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn strNameColumn {
+                get {
+                    return this.columnstrName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn strNoteColumn {
+                get {
+                    return this.columnstrNote;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn nColorColumn {
+                get {
+                    return this.columnnColor;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn nClassHandleColumn {
+                get {
+                    return this.columnnClassHandle;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn strFiringObjectIdColumn {
+                get {
+                    return this.columnstrFiringObjectId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn strFiringObjectTypeColumn {
+                get {
+                    return this.columnstrFiringObjectType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn nQuantityFiredColumn {
+                get {
+                    return this.columnnQuantityFired;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn strMunitionTypeColumn {
+                get {
+                    return this.columnstrMunitionType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn strDetonationResultColumn {
+                get {
+                    return this.columnstrDetonationResult;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MessageTypeIDColumn {
+                get {
+                    return this.columnMessageTypeID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ButtonIDColumn {
+                get {
+                    return this.columnButtonID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SourceIDColumn {
+                get {
+                    return this.columnSourceID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn StateColumn {
+                get {
+                    return this.columnState;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValueColumn {
+                get {
+                    return this.columnValue;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EntityIDColumn {
+                get {
+                    return this.columnEntityID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FrameDelayActiveColumn {
+                get {
+                    return this.columnFrameDelayActive;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ArtifactActiveColumn {
+                get {
+                    return this.columnArtifactActive;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FrameDelayColumn {
+                get {
+                    return this.columnFrameDelay;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PercentofArtifactingColumn {
+                get {
+                    return this.columnPercentofArtifacting;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NetworkLatencyColumn {
+                get {
+                    return this.columnNetworkLatency;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KindColumn {
+                get {
+                    return this.columnKind;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TypeColumn {
+                get {
+                    return this.columnType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AmmoTypeColumn {
+                get {
+                    return this.columnAmmoType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RoundQuantityColumn {
+                get {
+                    return this.columnRoundQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AcknowledgedFieldOneColumn {
+                get {
+                    return this.columnAcknowledgedFieldOne;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AcknowledgedFieldTwoColumn {
+                get {
+                    return this.columnAcknowledgedFieldTwo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProblemCodeColumn {
+                get {
+                    return this.columnProblemCode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProblemStateColumn {
+                get {
+                    return this.columnProblemState;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DistanceColumn {
+                get {
+                    return this.columnDistance;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BatteryVoltageColumn {
+                get {
+                    return this.columnBatteryVoltage;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FuelLevelColumn {
+                get {
+                    return this.columnFuelLevel;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LocationColumn {
+                get {
+                    return this.columnLocation;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrientationColumn {
+                get {
+                    return this.columnOrientation;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VelocityColumn {
+                get {
+                    return this.columnVelocity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AccelerationColumn {
+                get {
+                    return this.columnAcceleration;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AngularVelocityColumn {
+                get {
+                    return this.columnAngularVelocity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TurnRateColumn {
+                get {
+                    return this.columnTurnRate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OwnHeadingColumn {
+                get {
+                    return this.columnOwnHeading;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EngineSpeedColumn {
+                get {
+                    return this.columnEngineSpeed;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VehicleSpeedColumn {
+                get {
+                    return this.columnVehicleSpeed;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AzimuthColumn {
+                get {
+                    return this.columnAzimuth;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AzimuthRateColumn {
+                get {
+                    return this.columnAzimuthRate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ElevationColumn {
+                get {
+                    return this.columnElevation;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ElevationRateColumn {
+                get {
+                    return this.columnElevationRate;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RollColumn {
+                get {
+                    return this.columnRoll;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HorizontalColumn {
+                get {
+                    return this.columnHorizontal;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn VerticalColumn {
+                get {
+                    return this.columnVertical;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ControlColumn {
+                get {
+                    return this.columnControl;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FOVHorizontalAngleColumn {
+                get {
+                    return this.columnFOVHorizontalAngle;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FOVVerticalAngleColumn {
+                get {
+                    return this.columnFOVVerticalAngle;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PowerModeColumn {
+                get {
+                    return this.columnPowerMode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SensorModeColumn {
+                get {
+                    return this.columnSensorMode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BrightnessColumn {
+                get {
+                    return this.columnBrightness;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContrastColumn {
+                get {
+                    return this.columnContrast;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FocusColumn {
+                get {
+                    return this.columnFocus;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IRModeColumn {
+                get {
+                    return this.columnIRMode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReticleColumn {
+                get {
+                    return this.columnReticle;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SymbolBrightnessColumn {
+                get {
+                    return this.columnSymbolBrightness;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReticleBrightnessColumn {
+                get {
+                    return this.columnReticleBrightness;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZoomColumn {
+                get {
+                    return this.columnZoom;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FrameIntegrationColumn {
+                get {
+                    return this.columnFrameIntegration;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OilPressureColumn {
+                get {
+                    return this.columnOilPressure;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CoolantTemperatureColumn {
+                get {
+                    return this.columnCoolantTemperature;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LoaderStatusColumn {
+                get {
+                    return this.columnLoaderStatus;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RemainingRoundsColumn {
+                get {
+                    return this.columnRemainingRounds;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WeaponColumn {
+                get {
+                    return this.columnWeapon;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PacketTypeColumn {
+                get {
+                    return this.columnPacketType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PacketSizeColumn {
+                get {
+                    return this.columnPacketSize;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SequenceNumberColumn {
+                get {
+                    return this.columnSequenceNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SequencePadColumn {
+                get {
+                    return this.columnSequencePad;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SenderColumn {
+                get {
+                    return this.columnSender;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SenderPadColumn {
+                get {
+                    return this.columnSenderPad;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PriorityColumn {
+                get {
+                    return this.columnPriority;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TargetQuantityColumn {
+                get {
+                    return this.columnTargetQuantity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TargetColumn {
+                get {
+                    return this.columnTarget;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TargetPadColumn {
+                get {
+                    return this.columnTargetPad;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TargetIDFieldColumn {
+                get {
+                    return this.columnTargetIDField;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TargetTypeColumn {
+                get {
+                    return this.columnTargetType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SubTargetTypeColumn {
+                get {
+                    return this.columnSubTargetType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SPCTargetTypeColumn {
+                get {
+                    return this.columnSPCTargetType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ActionTypeColumn {
+                get {
+                    return this.columnActionType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ActionPadColumn {
+                get {
+                    return this.columnActionPad;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ScreenNumberColumn {
+                get {
+                    return this.columnScreenNumber;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TextColumn {
+                get {
+                    return this.columnText;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ControlModeColumn {
+                get {
+                    return this.columnControlMode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SequenceModeColumn {
+                get {
+                    return this.columnSequenceMode;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ScreenPositionColumn {
+                get {
+                    return this.columnScreenPosition;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SiteIDColumn {
+                get {
+                    return this.columnSiteID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HostIDColumn {
+                get {
+                    return this.columnHostID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NumberofPointsColumn {
+                get {
+                    return this.columnNumberofPoints;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PositionsColumn {
+                get {
+                    return this.columnPositions;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RobotColumn {
+                get {
+                    return this.columnRobot;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContactColumn {
+                get {
+                    return this.columnContact;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContactStatusColumn {
+                get {
+                    return this.columnContactStatus;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DistanceToContactColumn {
+                get {
+                    return this.columnDistanceToContact;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CertaintyLevelColumn {
+                get {
+                    return this.columnCertaintyLevel;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IdentifiedContactsColumn {
+                get {
+                    return this.columnIdentifiedContacts;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HoldReturnFireColumn {
+                get {
+                    return this.columnHoldReturnFire;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EngageLevelColumn {
+                get {
+                    return this.columnEngageLevel;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BehaviorNameColumn {
+                get {
+                    return this.columnBehaviorName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BehaviorIDColumn {
+                get {
+                    return this.columnBehaviorID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ValidBehaviorsColumn {
+                get {
+                    return this.columnValidBehaviors;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NumberOfBehaviorsColumn {
+                get {
+                    return this.columnNumberOfBehaviors;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DefaultBehaviorsColumn {
+                get {
+                    return this.columnDefaultBehaviors;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DefaultBehaviorValuesColumn {
+                get {
+                    return this.columnDefaultBehaviorValues;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NumberOfDefaultBehaviorsColumn {
+                get {
+                    return this.columnNumberOfDefaultBehaviors;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RequestorColumn {
+                get {
+                    return this.columnRequestor;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BehaviorTaskIDColumn {
+                get {
+                    return this.columnBehaviorTaskID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ExpansionColumn {
+                get {
+                    return this.columnExpansion;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OperatorColumn {
+                get {
+                    return this.columnOperator;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ResponseColumn {
+                get {
+                    return this.columnResponse;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReasonColumn {
+                get {
+                    return this.columnReason;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DestinationIDColumn {
+                get {
+                    return this.columnDestinationID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SensorIDColumn {
+                get {
+                    return this.columnSensorID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZoomLevelColumn {
+                get {
+                    return this.columnZoomLevel;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ArticulationRotationColumn {
+                get {
+                    return this.columnArticulationRotation;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LaseEventColumn {
+                get {
+                    return this.columnLaseEvent;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OriginColumn {
+                get {
+                    return this.columnOrigin;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DirectionColumn {
+                get {
+                    return this.columnDirection;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SightColumn {
+                get {
+                    return this.columnSight;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HitColumn {
+                get {
+                    return this.columnHit;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EntityForceColumn {
+                get {
+                    return this.columnEntityForce;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EntityLocationColumn {
+                get {
+                    return this.columnEntityLocation;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EntityOriginColumn {
+                get {
+                    return this.columnEntityOrigin;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LaseOriginatorColumn {
+                get {
+                    return this.columnLaseOriginator;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TerrainTypeColumn {
+                get {
+                    return this.columnTerrainType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TerrainFileColumn {
+                get {
+                    return this.columnTerrainFile;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZoneColumn {
+                get {
+                    return this.columnZone;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZoneLetterColumn {
+                get {
+                    return this.columnZoneLetter;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EastingColumn {
+                get {
+                    return this.columnEasting;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NorthingColumn {
+                get {
+                    return this.columnNorthing;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TBDWidthColumn {
+                get {
+                    return this.columnTBDWidth;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TBDLongColumn {
+                get {
+                    return this.columnTBDLong;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DatumColumn {
+                get {
+                    return this.columnDatum;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DatumIDColumn {
+                get {
+                    return this.columnDatumID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DetonationRangeColumn {
+                get {
+                    return this.columnDetonationRange;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MunitionNameColumn {
+                get {
+                    return this.columnMunitionName;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MunitionTypeColumn {
+                get {
+                    return this.columnMunitionType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DamageColumn {
+                get {
+                    return this.columnDamage;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RangeColumn {
+                get {
+                    return this.columnRange;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BCISDataColumn {
+                get {
+                    return this.columnBCISData;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BurstTypeColumn {
+                get {
+                    return this.columnBurstType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ResultColumn {
+                get {
+                    return this.columnResult;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NumberOfPartsColumn {
+                get {
+                    return this.columnNumberOfParts;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MunitionIDColumn {
+                get {
+                    return this.columnMunitionID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ArticulationPartTypeColumn {
+                get {
+                    return this.columnArticulationPartType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AttackerIDColumn {
+                get {
+                    return this.columnAttackerID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EventIDColumn {
+                get {
+                    return this.columnEventID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EntityTypeColumn {
+                get {
+                    return this.columnEntityType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EntityGuiseColumn {
+                get {
+                    return this.columnEntityGuise;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EntityAppearanceColumn {
+                get {
+                    return this.columnEntityAppearance;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EntityOrientationColumn {
+                get {
+                    return this.columnEntityOrientation;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EntityVelocityColumn {
+                get {
+                    return this.columnEntityVelocity;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReckoningColumn {
+                get {
+                    return this.columnReckoning;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NumberOfArticulationsColumn {
+                get {
+                    return this.columnNumberOfArticulations;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ArticulationParameterTypesColumn {
+                get {
+                    return this.columnArticulationParameterTypes;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NumberOfArticulationParametersColumn {
+                get {
+                    return this.columnNumberOfArticulationParameters;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ArticulationParametersColumn {
+                get {
+                    return this.columnArticulationParameters;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EntityBumperIDColumn {
+                get {
+                    return this.columnEntityBumperID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DetonationLocationColumn {
+                get {
+                    return this.columnDetonationLocation;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SightIDColumn {
+                get {
+                    return this.columnSightID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TrackingOnOffColumn {
+                get {
+                    return this.columnTrackingOnOff;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WeaponTypeColumn {
+                get {
+                    return this.columnWeaponType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TriggerColumn {
+                get {
+                    return this.columnTrigger;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PauseResumeColumn {
+                get {
+                    return this.columnPauseResume;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FiringObjectMarkingColumn {
+                get {
+                    return this.columnFiringObjectMarking;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FiringObjectForceColumn {
+                get {
+                    return this.columnFiringObjectForce;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TargetObjectTypeColumn {
+                get {
+                    return this.columnTargetObjectType;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TargetObjectMarkingColumn {
+                get {
+                    return this.columnTargetObjectMarking;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TargetObjectForceColumn {
+                get {
+                    return this.columnTargetObjectForce;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TargetObjectIdColumn {
+                get {
+                    return this.columnTargetObjectId;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EnumerationColumn {
+                get {
+                    return this.columnEnumeration;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SteeringPositionColumn {
+                get {
+                    return this.columnSteeringPosition;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AcceleratorPositionColumn {
+                get {
+                    return this.columnAcceleratorPosition;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BrakePositionColumn {
+                get {
+                    return this.columnBrakePosition;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TransmissionGearColumn {
+                get {
+                    return this.columnTransmissionGear;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public EventRow this[int index] {
+                get {
+                    return ((EventRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddEventRow(EventRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public EventRow FindBynIdentifier(int nIdentifier) {
+                return ((EventRow)(this.Rows.Find(new object[] {
+                            nIdentifier})));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                EventDataTable cln = ((EventDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new EventDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public EventRow NewEventRow() {
+                return ((EventRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new EventRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(EventRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.EventRowChanged != null)) {
+                    this.EventRowChanged(this, new EventRowChangeEvent(((EventRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.EventRowChanging != null)) {
+                    this.EventRowChanging(this, new EventRowChangeEvent(((EventRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.EventRowDeleted != null)) {
+                    this.EventRowDeleted(this, new EventRowChangeEvent(((EventRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.EventRowDeleting != null)) {
+                    this.EventRowDeleting(this, new EventRowChangeEvent(((EventRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveEventRow(EventRow row) {
+                this.Rows.Remove(row);
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {

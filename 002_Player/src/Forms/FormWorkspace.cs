@@ -682,7 +682,7 @@ namespace Player.Forms
 
             writeData.WriteDataSet();
 
-            ImportData(Application.UserAppDataPath + "\\export", ImportBase.ImportDataFormat.HybridData);
+            ImportData(Application.UserAppDataPath + "\\export", ImportBase.ImportDataFormat.ActionDataSet);
 
 
             // The editor is cleared once its sequences have been merged into the exported data.

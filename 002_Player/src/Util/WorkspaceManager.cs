@@ -123,6 +123,10 @@ namespace Player.Util
             // The workspace table holds one row; Name, Path and every path built from them read
             // row 0.
             m_WorkspaceDataSet.WorkspaceTable.AddWorkspaceTableRow(name, path, dataRoot);
+            // The settings row FormWorkspace reads as AgentTable[0] (trace length of the agents).
+            WorkspaceDataSet.AgentTableRow agentTableRow = m_WorkspaceDataSet.AgentTable.NewAgentTableRow();
+            agentTableRow.TraceLength = 30;
+            m_WorkspaceDataSet.AgentTable.AddAgentTableRow(agentTableRow);
             
             // create environment dataset
             m_EnvironmentDataSet= new EnvironmentDataSet();
@@ -226,11 +230,11 @@ namespace Player.Util
             // An empty data folder yields no exporter, and ExportData then writes nothing.
             if (files.Length > 0)
             {
-                if (format == ExportBase.ExportDataFormat.ADSIM)
+                if (format == ExportBase.ExportDataFormat.ActionDataSet)
                 {
                     exporter = new TeamworkDataSetLib.Export.MultipleFile.ExportMultipleFileDataSet(DataManager.DataSet.AgentDataSet, files, m_ExportDataPath);
                 }
-                else if (format == ExportBase.ExportDataFormat.Tables)
+                else if (format == ExportBase.ExportDataFormat.ActionDataSetTables)
                 {
                     exporter = new TeamworkDataSetLib.Export.MultipleFile.ExportMultipleFileTables(DataManager.DataSet.AgentDataSet, files, m_ExportDataPath);
                 }
@@ -238,11 +242,11 @@ namespace Player.Util
                 {
                     exporter = new TeamworkDataSetLib.Export.MultipleFile.ExportMultipleFileFFM(DataManager.DataSet.AgentDataSet, files, m_ExportDataPath);
                 }
-                else if (format == ExportBase.ExportDataFormat.Tabular)
+                else if (format == ExportBase.ExportDataFormat.ExportTabular)
                 {
                     exporter = new TeamworkDataSetLib.Export.MultipleFile.ExportMultipleFileTabular(DataManager.DataSet.AgentDataSet, files, m_ExportDataPath);
                 }
-                else if (format == ExportBase.ExportDataFormat.TabularAgent)
+                else if (format == ExportBase.ExportDataFormat.ExportTabularAgent)
                 {
                     exporter = new TeamworkDataSetLib.Export.MultipleFile.ExportMultipleFileTabularAgent(DataManager.DataSet.AgentDataSet, files, m_ExportDataPath);
                 }
@@ -264,11 +268,11 @@ namespace Player.Util
             ExportBase exporter = null;
             if (dataset != null)
             {
-                if (format == ExportBase.ExportDataFormat.ADSIM)
+                if (format == ExportBase.ExportDataFormat.ActionDataSet)
                 {
                     exporter = new TeamworkDataSetLib.Export.Basic.ExportDataSet(dataset, outputPath);
                 }
-                else if (format == ExportBase.ExportDataFormat.Tables)
+                else if (format == ExportBase.ExportDataFormat.ActionDataSetTables)
                 {
                     exporter = new TeamworkDataSetLib.Export.Basic.ExportTables(dataset, outputPath);
                 }
@@ -276,11 +280,11 @@ namespace Player.Util
                 {
                     exporter = new TeamworkDataSetLib.Export.Basic.ExportFFM(dataset, outputPath);
                 }
-                else if (format == ExportBase.ExportDataFormat.Tabular)
+                else if (format == ExportBase.ExportDataFormat.ExportTabular)
                 {
                     exporter = new TeamworkDataSetLib.Export.Basic.ExportTabular(dataset, outputPath);
                 }
-                else if (format == ExportBase.ExportDataFormat.TabularAgent)
+                else if (format == ExportBase.ExportDataFormat.ExportTabularAgent)
                 {
                     exporter = new TeamworkDataSetLib.Export.Basic.ExportTabularAgent(dataset, outputPath);
                 }
@@ -324,15 +328,15 @@ namespace Player.Util
             DeleteWorkspaceDataFiles();
 
             ImportBase importer = null;
-            if (m_ImportDataFormat == ImportBase.ImportDataFormat.ADSIM)
+            if (m_ImportDataFormat == ImportBase.ImportDataFormat.ActionDataSet)
             {
                 importer = new TeamworkDataSetLib.Import.ImportDataSet(m_ImportDataPath);
             }
-            else if (m_ImportDataFormat == ImportBase.ImportDataFormat.Tables)
+            else if (m_ImportDataFormat == ImportBase.ImportDataFormat.ActionDataSetTables)
             {
                 importer = new TeamworkDataSetLib.Import.ImportTables(m_ImportDataPath);
             }
-            else if (m_ImportDataFormat == ImportBase.ImportDataFormat.HouchinMout)
+            else if (m_ImportDataFormat == ImportBase.ImportDataFormat.RaltetroMout)
             {
                 importer = new TeamworkDataSetLib.Import.ImportHouchinMout(m_ImportDataPath);
             }

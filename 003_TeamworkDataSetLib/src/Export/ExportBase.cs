@@ -1,11 +1,6 @@
 using System;
 using System.Windows.Forms;
-using RenderEngineLib.Camera;
-using RenderEngineLib.Camera.IRCamera;
-using RenderEngineLib.Meteorology;
-using GeneralControlLib.ScenarioTimer;
-using WarfareDataSetLib;
-using WarfareDataSetLib.Warfare;
+using WarfareDatasetLib;
 
 namespace TeamworkDataSetLib.Export
 {

@@ -7,6 +7,168 @@ namespace WarfareDatasetLib.MoutDataSetTableAdapters {
     [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
         ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     public partial class EventTableAdapter : global::System.ComponentModel.Component {
+        
+        private global::System.Data.Odbc.OdbcDataAdapter _adapter;
+        
+        private global::System.Data.Odbc.OdbcConnection _connection;
+        
+        private global::System.Data.Odbc.OdbcCommand[] _commandCollection;
+        
+        private bool _clearBeforeFill;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public EventTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Data.Odbc.OdbcDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public global::System.Data.Odbc.OdbcConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if ((this.Adapter.DeleteCommand != null)) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        this.CommandCollection[i].Connection = value;
+                    }
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.Odbc.OdbcCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        
+        /// <summary>
+        /// Makes the Insert and Delete commands from the table's columns, in their order: Insert
+        /// takes one value per column after nIdentifier (180), Delete takes Original_nIdentifier
+        /// and then an is-null flag and the original value per column (361), the order in which
+        /// Insert and Delete fill them.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.Odbc.OdbcDataAdapter();
+            MoutDataSet.EventDataTable table = new MoutDataSet.EventDataTable();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "Event";
+            this._adapter.TableMappings.Add(tableMapping);
+            this._adapter.DeleteCommand = new global::System.Data.Odbc.OdbcCommand();
+            this._adapter.DeleteCommand.Connection = this.Connection;
+            this._adapter.DeleteCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.Odbc.OdbcParameter("Original_nIdentifier", global::System.Data.Odbc.OdbcType.Int, 0, "nIdentifier"));
+            this._adapter.InsertCommand = new global::System.Data.Odbc.OdbcCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            string names = "";
+            string values = "";
+            string where = "([nIdentifier] = ?)";
+            foreach (global::System.Data.DataColumn column in table.Columns) {
+                string name = column.ColumnName;
+                tableMapping.ColumnMappings.Add(name, name);
+                if ((column == table.nIdentifierColumn)) {
+                    continue;
+                }
+                global::System.Data.Odbc.OdbcType type = global::System.Data.Odbc.OdbcType.Int;
+                int size = 0;
+                if ((column.DataType == typeof(string))) {
+                    type = global::System.Data.Odbc.OdbcType.VarChar;
+                    size = column.MaxLength;
+                }
+                else if ((column.DataType == typeof(double))) {
+                    type = global::System.Data.Odbc.OdbcType.Double;
+                }
+                else if ((column.DataType == typeof(global::System.DateTime))) {
+                    type = global::System.Data.Odbc.OdbcType.DateTime;
+                }
+                names = (names + ", [" + name + "]");
+                values = (values + ", ?");
+                where = (where + " AND ((? = 1 AND [" + name + "] IS NULL) OR ([" + name + "] = ?))");
+                this._adapter.InsertCommand.Parameters.Add(new global::System.Data.Odbc.OdbcParameter(name, type, size, name));
+                this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.Odbc.OdbcParameter(("IsNull_" + name), global::System.Data.Odbc.OdbcType.Int, 0, name));
+                this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.Odbc.OdbcParameter(("Original_" + name), type, size, name));
+            }
+            this._adapter.InsertCommand.CommandText = ("INSERT INTO [Event] (" + names.Substring(2) + ") VALUES (" + values.Substring(2) + ")");
+            this._adapter.DeleteCommand.CommandText = ("DELETE FROM [Event] WHERE (" + where + ")");
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = new global::System.Data.Odbc.OdbcConnection();
+            this._connection.ConnectionString = global::WarfareDatasetLib.Properties.Settings.Default.MoutConnectionString;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            string names = "";
+            foreach (global::System.Data.DataColumn column in new MoutDataSet.EventDataTable().Columns) {
+                names = (names + ", [" + column.ColumnName + "]");
+            }
+            this._commandCollection = new global::System.Data.Odbc.OdbcCommand[1];
+            this._commandCollection[0] = new global::System.Data.Odbc.OdbcCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = ("SELECT " + names.Substring(2) + " FROM [Event]");
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(MoutDataSet.EventDataTable dataTable) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
+        public virtual MoutDataSet.EventDataTable GetData() {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            MoutDataSet.EventDataTable dataTable = new MoutDataSet.EventDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+        
         /// <summary>
         /// Deletes rows of the event table that match every original column value, not just the
         /// identifier. The parameters fill the adapter's DeleteCommand strictly by position. The

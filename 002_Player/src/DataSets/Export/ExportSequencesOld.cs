@@ -3,7 +3,6 @@ using System.IO;
 using TeamworkDataSetLib;
 using TeamworkDataSetLib.Transform;
 using TeamworkDataSetLib.Analysis;
-using TeamworkDataSetLib.Environments;
 using TeamworkDataSetLib.Import;
 using TeamworkDataSetLib.Export;
 using WorkspaceDataSetLib;

@@ -34,5 +34,23 @@ namespace TeamworkDataSetLib.Export.Basic
                 m_DirectoryInfo.Create();
             }
         }
+
+        /// <summary>
+        /// Lets a multi-file exporter write this data set: the action data goes to "0.xml" in a
+        /// temporary folder, which is the one-file list the exporter reads, and is deleted after.
+        /// </summary>
+        protected void WriteAsMultipleFile(System.Func<TeamworkDataSetLib.Hybrid.MultipleFileList, ExportBase> createExporter)
+        {
+            DirectoryInfo temporary = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
+            try
+            {
+                m_DataSet.ActionDataSet.WriteXml(Path.Combine(temporary.FullName, "0.xml"));
+                createExporter(new TeamworkDataSetLib.Hybrid.MultipleFileList(temporary.FullName)).WriteDataSet();
+            }
+            finally
+            {
+                temporary.Delete(true);
+            }
+        }
     }
 }

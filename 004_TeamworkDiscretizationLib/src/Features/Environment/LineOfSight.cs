@@ -4,9 +4,7 @@ using Exocortex.Geometry3D;
 using EnvironmentDataSetLib;
 using TeamworkDataSetLib;
 using Exocortex.Geometry3D.Collision;
-using EnvironmentDataSetLib.EnvironmentDataSetTableAdapters;
 using TeamworkDataSetLib.Hybrid;
-using TeamworkDataSetLib.Interface;
 
 namespace TeamworkDiscretizationLib.Features.Environment
 {

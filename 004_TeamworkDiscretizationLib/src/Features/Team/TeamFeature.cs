@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using GeneralControlLib.Numeric;
-using RenderEngineLib.Math;
 using TeamworkDataSetLib;
 using TeamworkDiscretizationLib.Util;
 using TeamworkDataSetLib.Hybrid;
