@@ -150,7 +150,7 @@ namespace EnvironmentDataSetLib.Controls
             this.label3.Name = "label3";
             this.label3.Size = new System.Drawing.Size(200, 13);
             this.label3.TabIndex = 2;
-            this.label3.Text = "Click the map to place the selected obstacle.";
+            this.label3.Text = "Click the map to place the obstacle.";
             // 
             // ObstacleManager
             // 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Exocortex.Geometry3D;
 using EnvironmentDataSetLib;
 using TeamworkDataSetLib;
-using Exocortex.Geometry3D.Collision;
 using TeamworkDataSetLib.Hybrid;
 
 namespace TeamworkDiscretizationLib.Features.Environment
