@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Orientation = TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Original.Orientation;
 using EnvironmentDataSetLib;
 using TeamworkDataSetLib;
 using TeamworkDataSetLib.Hybrid;

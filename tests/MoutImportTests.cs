@@ -77,14 +77,14 @@ public class MoutImportTests
     [Fact]
     public void MoutAccessDatabase()
     {
-        Settings.Default.MoutDatabaseConnection = "Driver=SQLite3;Database=";
+        Settings.Default["MoutDatabaseConnection"] = "Driver=SQLite3;Database=";
         Assert.Equal(Expected, Import(new ImportMoutDatabase(Database("events.mdb"))));
     }
 
     [Fact]
     public void WarfareSqlServerDatabase()
     {
-        Settings.Default.WarfareDatabaseConnection = "Driver=SQLite3;Database=";
+        Settings.Default["WarfareDatabaseConnection"] = "Driver=SQLite3;Database=";
         Assert.Equal(Expected, Import(new ImportWarfareDatabase(Database("events.mdf"))));
     }
 }

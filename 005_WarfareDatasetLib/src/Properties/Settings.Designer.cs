@@ -26,30 +26,24 @@ namespace WarfareDatasetLib.Properties {
         /// <summary>
         /// The ODBC connection string of a MOUT Access database (*.mdb) up to its path, which follows it.
         /// </summary>
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("Driver={Microsoft Access Driver (*.mdb)};Dbq=")]
         public string MoutDatabaseConnection {
             get {
                 return ((string)(this["MoutDatabaseConnection"]));
             }
-            set {
-                this["MoutDatabaseConnection"] = value;
-            }
         }
         
         /// <summary>
         /// The ODBC connection string of a Warfare SQL Server database (*.mdf) up to its path, which follows it.
         /// </summary>
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("Driver={SQL Server};Server=.\\SQLEXPRESS;Trusted_Connection=Yes;AttachDbFilename=")]
         public string WarfareDatabaseConnection {
             get {
                 return ((string)(this["WarfareDatabaseConnection"]));
-            }
-            set {
-                this["WarfareDatabaseConnection"] = value;
             }
         }
     }
