@@ -112,8 +112,8 @@ public class EditorTests
             Assert.Equal(1, associations.Rows.Count);
             Assert.Equal(agentId, associations.Rows[0]["AgentId"]);
             Assert.Equal(ds.AgentDataSet.Tables[kind + "Table"].Rows[0][kind + "Id"], associations.Rows[0][kind + "Id"]);
-            Assert.Equal(1, inGroup.Items.Count);
-            Assert.Equal(1, notIn.Items.Count);
+            Assert.Single(inGroup.Items);
+            Assert.Single(notIn.Items);
             inGroup.SelectedIndex = 0;
             Raise(inGroup, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
             Assert.Equal(0, associations.Rows.Count);
