@@ -152,6 +152,9 @@ public class EditorTests
             Assert.Equal(x, first.X, 3);
             Assert.Equal(second.ActionId, first.ActionIdNext);
             Assert.Equal(first.ActionId, second.ActionIdPrevious);
+            // Alpha's owner Bravo joins the agent's set without actions; drawing skips it.
+            using (System.Drawing.Bitmap b = new System.Drawing.Bitmap(100, 100))
+                panel.DrawToBitmap(b, new System.Drawing.Rectangle(0, 0, 100, 100));
         }
     }
 }

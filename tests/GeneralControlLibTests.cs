@@ -62,16 +62,23 @@ public class GeneralControlLibTests
         string got = null;
         form.OnNameOk += delegate(string name) { got = name; };
         bool stayedOpen = false;
-        System.Windows.Forms.Timer t = new System.Windows.Forms.Timer();
-        t.Interval = 50;
+        // Timers drive the modal dialogs; the second one closes the message box of the refusal.
+        System.Windows.Forms.Timer t = new System.Windows.Forms.Timer(), closer = new System.Windows.Forms.Timer();
+        t.Interval = closer.Interval = 50;
         int step = 0;
+        closer.Tick += delegate
+        {
+            closer.Stop();
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) if (f != form) f.Close();
+        };
         t.Tick += delegate
         {
-            step++;
-            if (step == 1) { form.Controls.OfType<TextBox>().First().Text = "Alpha"; ((Button)form.AcceptButton).PerformClick(); }
-            if (step == 2) ((Button)form.AcceptButton).PerformClick();
-            if (step == 3) { foreach (Form f in Application.OpenForms.Cast<Form>().ToArray()) if (f != form) f.Close(); }
-            if (step == 4) { stayedOpen = form.Visible; ((Button)form.CancelButton).PerformClick(); t.Stop(); }
+            if (++step == 1) { form.Controls.OfType<TextBox>().First().Text = "Alpha"; ((Button)form.AcceptButton).PerformClick(); return; }
+            t.Stop();
+            closer.Start();
+            ((Button)form.AcceptButton).PerformClick();
+            stayedOpen = form.Visible;
+            ((Button)form.CancelButton).PerformClick();
         };
         t.Start();
         Assert.Equal(DialogResult.OK, form.ShowDialog());

@@ -30,9 +30,11 @@ namespace TeamworkDataSetLib.RenderItems
                 int agentId = this.m_TeamworkDataSet.AgentDataSet.AgentTable[i].AgentId;
                 string agentName = this.m_TeamworkDataSet.AgentDataSet.AgentTable[i].Name;
 
-                // Throws if an agent in AgentTable has no entry in
-                // FirstAgentAppearanceInActionTable.
-                int m_ActionIndex = this.m_TeamworkDataSet.FirstAgentAppearanceInActionTable[agentId];
+                // An agent in AgentTable without actions (such as an owner added with an
+                // agent's first action) has nothing to draw.
+                int m_ActionIndex;
+                if (!this.m_TeamworkDataSet.FirstAgentAppearanceInActionTable.TryGetValue(agentId, out m_ActionIndex))
+                    continue;
                 
                 int nextActionIndex = m_ActionIndex;
                 // A null next link leaves nextActionIndex equal to the start, so an agent with a
