@@ -159,6 +159,9 @@ namespace Player.Forms
                 OpenFileDialog dialog = new OpenFileDialog();
                 dialog.Title = ImportBase.FileDialogTitle;
                 dialog.Filter = ImportBase.FileDialogFilter;
+                // An Action Data Set is the folder named after the file (rec.xml -> rec\agent.xml,
+                // rec\action.xml), as Export writes it, so the file itself need not exist.
+                dialog.CheckFileExists = false;
                 // The filter entries run in the order of ImportDataFormat, so the index is the format.
                 if (dialog.ShowDialog(this) == DialogResult.OK)
                 {

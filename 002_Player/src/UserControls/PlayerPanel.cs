@@ -23,7 +23,6 @@ namespace Player.UserControls
         private System.Windows.Forms.ToolStripButton toolStripButtonStop;
         private System.Windows.Forms.ToolStripButton toolStripButtonStepFwd;
         private System.Windows.Forms.ToolStripButton toolStripButtonFastFwd;
-        private System.Windows.Forms.ToolStripTextBox toolStripTextBoxAction;
         private System.Windows.Forms.ToolStripLabel toolStripLabelPosition;
         private System.Windows.Forms.Timer timerPlay;
 
@@ -71,7 +70,6 @@ namespace Player.UserControls
             this.toolStripButtonStop = new System.Windows.Forms.ToolStripButton();
             this.toolStripButtonStepFwd = new System.Windows.Forms.ToolStripButton();
             this.toolStripButtonFastFwd = new System.Windows.Forms.ToolStripButton();
-            this.toolStripTextBoxAction = new System.Windows.Forms.ToolStripTextBox();
             this.toolStripLabelPosition = new System.Windows.Forms.ToolStripLabel();
             this.timerPlay = new System.Windows.Forms.Timer(this.components);
             this.toolStripPlayer.SuspendLayout();
@@ -93,23 +91,15 @@ namespace Player.UserControls
             this.toolStripButtonStop,
             this.toolStripButtonStepFwd,
             this.toolStripButtonFastFwd,
-            this.toolStripTextBoxAction,
             this.toolStripLabelPosition});
             this.toolStripPlayer.Name = "toolStripPlayer";
-            SetButton(this.toolStripButtonFastBwd, "Fast backward", Properties.Resources.FastBwd, this.toolStripButtonFastBwd_Click);
-            SetButton(this.toolStripButtonStepBwd, "Step backward", Properties.Resources.StepBwd, this.toolStripButtonStepBwd_Click);
-            SetButton(this.toolStripButtonPlay, "Play", Properties.Resources.Play, this.toolStripButtonPlay_Click);
-            SetButton(this.toolStripButtonPause, "Pause", Properties.Resources.Pause, this.toolStripButtonPause_Click);
-            SetButton(this.toolStripButtonStop, "Stop", Properties.Resources.Stop, this.toolStripButtonStop_Click);
-            SetButton(this.toolStripButtonStepFwd, "Step forward", Properties.Resources.StepFwd, this.toolStripButtonStepFwd_Click);
-            SetButton(this.toolStripButtonFastFwd, "Fast forward", Properties.Resources.FastFwd, this.toolStripButtonFastFwd_Click);
-            // 
-            // toolStripTextBoxAction
-            // 
-            this.toolStripTextBoxAction.Name = "toolStripTextBoxAction";
-            this.toolStripTextBoxAction.Size = new System.Drawing.Size(60, 25);
-            this.toolStripTextBoxAction.ToolTipText = "Current action; type an action id and press Enter to go there";
-            this.toolStripTextBoxAction.KeyDown += new System.Windows.Forms.KeyEventHandler(this.toolStripTextBoxAction_KeyDown);
+            SetButton(this.toolStripButtonFastBwd, "<<", "Fast backward", Properties.Resources.FastBwd, this.toolStripButtonFastBwd_Click);
+            SetButton(this.toolStripButtonStepBwd, "<", "Step backward", Properties.Resources.StepBwd, this.toolStripButtonStepBwd_Click);
+            SetButton(this.toolStripButtonPlay, "Play", "Play", Properties.Resources.Play, this.toolStripButtonPlay_Click);
+            SetButton(this.toolStripButtonPause, "Pause", "Pause", Properties.Resources.Pause, this.toolStripButtonPause_Click);
+            SetButton(this.toolStripButtonStop, "Stop", "Stop (back to the start)", Properties.Resources.Stop, this.toolStripButtonStop_Click);
+            SetButton(this.toolStripButtonStepFwd, ">", "Step forward", Properties.Resources.StepFwd, this.toolStripButtonStepFwd_Click);
+            SetButton(this.toolStripButtonFastFwd, ">>", "Fast forward", Properties.Resources.FastFwd, this.toolStripButtonFastFwd_Click);
             // 
             // toolStripLabelPosition
             // 
@@ -134,13 +124,14 @@ namespace Player.UserControls
         #endregion
 
         /// <summary>
-        /// Transport buttons show their picture and name the job in the tool tip.
+        /// Transport buttons show their picture and a short text, and name the job in the tool tip.
         /// </summary>
-        private static void SetButton(ToolStripButton button, string text, System.Drawing.Image image, EventHandler click)
+        private static void SetButton(ToolStripButton button, string text, string toolTipText, System.Drawing.Image image, EventHandler click)
         {
             button.DisplayStyle = ToolStripItemDisplayStyle.ImageAndText;
             button.Image = image;
             button.Text = text;
+            button.ToolTipText = toolTipText;
             button.Click += click;
         }
 
@@ -195,8 +186,7 @@ namespace Player.UserControls
         private void SetCurrentRow(ActionDataSetRow row)
         {
             m_CurrentRow = row;
-            toolStripTextBoxAction.Text = row.ActionId + "";
-            toolStripLabelPosition.Text = "of " + m_DataManager.RowStart + ".." + m_DataManager.RowEnd + ", "
+            toolStripLabelPosition.Text = "Action " + row.ActionId + " of " + m_DataManager.RowStart + ".." + m_DataManager.RowEnd + ", "
                 + Math.Round(row.Time - m_DataManager.TimeStart, 1) + " of " + Math.Round(m_DataManager.TimeEnd - m_DataManager.TimeStart, 1) + " s";
             renderPanel1.SetCurrentRow(row);
             if (OnCurrentRowChanged != null)
@@ -296,15 +286,6 @@ namespace Player.UserControls
         private void toolStripButtonFastBwd_Click(object sender, EventArgs e)
         {
             Play(m_Speed < 0 && timerPlay.Enabled ? m_Speed * 2 : -2.0);
-        }
-
-        private void toolStripTextBoxAction_KeyDown(object sender, KeyEventArgs e)
-        {
-            int actionId;
-            if (e.KeyCode == Keys.Enter && Int32.TryParse(toolStripTextBoxAction.Text, out actionId))
-            {
-                Goto(actionId);
-            }
         }
         #endregion Event Handlers
     }
