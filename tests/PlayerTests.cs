@@ -1,6 +1,10 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Windows.Forms;
+using RenderEngineLib.Tools;
+using Player.Util.RenderItems;
+using WorkspaceDataSetLib;
 using Player.Forms;
 using Player.UserControls;
 using Player.Util;
@@ -89,5 +93,97 @@ public class PlayerTests
         player.Goto(7);
         Assert.Equal(7, player.CurrentActionDataSetRow.ActionId);
         Assert.Equal(1, raised);
+    }
+
+    static void Call(object o, string method, params object[] args)
+    {
+        if (args.Length == 0) args = new object[] { null, EventArgs.Empty };
+        o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
+    }
+
+    /// <summary>A shown workspace window with the two-agent recording imported.</summary>
+    static FormWorkspace Imported()
+    {
+        string dir = NewDir();
+        FormWorkspace form = new FormWorkspace();
+        form.WorkspaceManager.CreateWorkspace(Path.Combine(dir, "W.ndm"));
+        form.Show();
+        form.ImportData(MakeRecording(dir), ImportBase.ImportDataFormat.ActionDataSet);
+        return form;
+    }
+
+    [Fact]
+    public void AgentCheckboxHidesAndSelectionFollows()
+    {
+        FormWorkspace form = Imported();
+        PlayerPanel player = Field<PlayerPanel>(form, "playerPanel1");
+        player.Goto(3);
+        RenderItem alpha = player.RenderPanel.RenderEngine.RenderItems[1].Find(i => ((Agent)i).Current.Agent.Name == "Alpha");
+        ListViewItem item = Field<TeamworkDataSetLib.Controls.AgentListView>(form, "agentListView1").ListView.FindItemWithText("Alpha");
+        item.Checked = !item.Checked;
+        Assert.Equal(item.Checked, alpha.Visible);
+        item.Checked = !item.Checked;
+        Assert.Equal(item.Checked, alpha.Visible);
+        item.Selected = true;
+        Assert.Same(alpha, player.RenderPanel.RenderEngine.Tools.GetCameraAttachment());
+        form.Close();
+    }
+
+    [Fact]
+    public void BookmarkAddGotoRemove()
+    {
+        FormWorkspace form = Imported();
+        PlayerPanel player = Field<PlayerPanel>(form, "playerPanel1");
+        BookmarksControlPanel bookmarks = Field<BookmarksControlPanel>(form, "bookmarksControlPanel1");
+        player.Goto(5);
+        player.RenderPanel.RenderEngine.Camera.X = 7;
+        Field<TextBox>(bookmarks, "textBoxName").Text = "B";
+        Call(bookmarks, "buttonAdd_Click");
+        player.Goto(9);
+        player.RenderPanel.RenderEngine.Camera.X = 0;
+        Call(bookmarks, "buttonGoto_Click");
+        Assert.Equal(5, player.CurrentActionDataSetRow.ActionId);
+        Assert.Equal(7, player.RenderPanel.RenderEngine.Camera.X);
+        Call(bookmarks, "buttonRemove_Click");
+        Assert.Equal(0, form.WorkspaceManager.WorkspaceDataSet.BookmarkTable.Count);
+        form.Close();
+    }
+
+    [Fact]
+    public void SequenceStartEndLengthAndSplit()
+    {
+        FormWorkspace form = Imported();
+        PlayerPanel player = Field<PlayerPanel>(form, "playerPanel1");
+        SequencesTeamControlPanel panel = Field<SequencesTeamControlPanel>(form, "sequencesTeamControlPanel1");
+        Call(panel, "m_FormSetNameBehavior_OnNameOk", "Flank");
+        Field<ComboBox>(panel, "comboBoxTeam").SelectedIndex = 0;
+        Call(panel, "m_FormSetNameSequence_OnNameOk", "S");
+        player.Goto(2);
+        Call(panel, "buttonStart_Click");
+        player.Goto(8);
+        Call(panel, "buttonEnd_Click");
+        Assert.Equal("6", Field<TextBox>(panel, "textBoxLength").Text);
+
+        WorkspaceDataSet ws = form.WorkspaceManager.WorkspaceDataSet;
+        FormSplitSequence split = new FormSplitSequence(ws, ws.SequenceBehaviorTable[0], ws.SequenceTable[0]);
+        Field<TextBox>(split, "textBoxChunkSize").Text = "0";
+        Call(split, "buttonOk_Click");
+        Assert.Equal(1, ws.SequenceTable.Count);
+        Field<TextBox>(split, "textBoxChunkSize").Text = "3";
+        Call(split, "buttonOk_Click");
+        Assert.Equal(3, ws.SequenceTable.Count);
+        form.Close();
+    }
+
+    [Fact]
+    public void SettingsMapIsDrawnOnLayerZero()
+    {
+        FormWorkspace form = Imported();
+        DataGridView grid = Field<DataGridView>(form.FormWorkspaceManager, "dataGridViewMaps");
+        grid.Rows.Add("missing.png", true, 1.0, 1f, 2f, 0f, 20f, 10f);
+        Call(form.FormWorkspaceManager, "buttonOk_Click");
+        Assert.Equal(20f, form.WorkspaceManager.WorkspaceDataSet.LocationTable[0].Width);
+        Assert.IsType<Map>(Field<PlayerPanel>(form, "playerPanel1").RenderPanel.RenderEngine.RenderItems[0][0]);
+        form.Close();
     }
 }

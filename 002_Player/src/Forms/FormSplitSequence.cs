@@ -85,7 +85,7 @@ namespace Player.Forms
             // A chunk must hold at least one action; the dialog stays open until it does.
             if (!Int32.TryParse(textBoxChunkSize.Text, out chunkSize) || chunkSize < 1)
             {
-                labelError.Text = "The chunk size must be a whole number of 1 or more.";
+                labelError.Text = "Enter a whole number of 1 or more.";
                 return;
             }
             SplitSequence splitSequence = new SplitSequence(m_WorkspaceDataSet, m_BehaviorRow, m_SequenceRow, chunkSize);

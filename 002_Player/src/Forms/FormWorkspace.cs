@@ -474,10 +474,18 @@ namespace Player.Forms
 
         void m_WorkspaceManager_OnImportOk(bool success)
         {
+            // The import runs on the splash screen's thread; the window is loaded on its own.
+            if (InvokeRequired)
+            {
+                Invoke(new WorkspaceManager.ImportOk(m_WorkspaceManager_OnImportOk), success);
+                return;
+            }
             // A failed import leaves the current player and bindings as they were.
             if (success)
             {
                 LoadPlayer();
+                // The sequences' team list is bound to the agents the import replaced.
+                sequencesTeamControlPanel1.LoadSequencesControlPanel(m_WorkspaceManager, playerPanel1);
             }
         }
 

@@ -40,7 +40,6 @@ namespace Player.UserControls
 
         public delegate void CurrentRowChanged(ActionDataSetRow row);
         public event CurrentRowChanged OnCurrentRowChanged;
-        private delegate void LoadPlayerCallback(MultipleFileManager dataManager);
 
         public PlayerPanel()
         {
@@ -154,12 +153,6 @@ namespace Player.UserControls
         /// </summary>
         public void LoadPlayer(MultipleFileManager dataManager)
         {
-            // An import runs on the splash screen's thread; the player is loaded on its own.
-            if (InvokeRequired)
-            {
-                Invoke(new LoadPlayerCallback(LoadPlayer), dataManager);
-                return;
-            }
             timerPlay.Stop();
             m_DataManager = dataManager;
             Goto(m_DataManager.RowStart);

@@ -145,6 +145,7 @@ namespace Player.UserControls
                 agent.SetCurrentActionDataRow(m_DataManager.Get(actionId));
                 items = new RenderItem[] { agent, new AgentInfoBillboardSmall(agent), new AgentInfoBillboard(agent) };
                 m_Agents.Add(agentId, items);
+                RenderEngine.RenderItems[AgentLayer].Add(agent);
                 ShowAgent(items, !m_HiddenAgents.Contains(agent.Current.Agent.Name));
                 if (agent.Current.Agent.Name == m_AttachedAgent)
                 {
@@ -154,14 +155,16 @@ namespace Player.UserControls
             return (Agent)items[0];
         }
 
+        /// <summary>
+        /// A hidden agent stays in its layer, so the camera can still follow it; its labels leave.
+        /// </summary>
         private void ShowAgent(RenderItem[] items, bool visible)
         {
-            RenderEngine.RenderItems[AgentLayer].Remove(items[0]);
+            items[0].Visible = visible;
             RenderEngine.RenderItems[LabelLayer].Remove(items[1]);
             RenderEngine.RenderItems[LabelLayer].Remove(items[2]);
             if (visible)
             {
-                RenderEngine.RenderItems[AgentLayer].Add(items[0]);
                 RenderEngine.RenderItems[LabelLayer].Add(items[1]);
                 RenderEngine.RenderItems[LabelLayer].Add(items[2]);
             }

@@ -598,8 +598,8 @@ namespace Player.UserControls
                 // Records the action at the current playback position. The bound Start box then
                 // updates, and that recomputes the length.
                 seq.ActionIdStart = m_PlayerPanel.CurrentActionDataSetRow.ActionId;
-                // Mono's bindings do not see a change made on the row itself.
-                m_BindingSourceSequeceTable.ResetCurrentItem();
+                // Mono's bound box does not see a change made on the row itself.
+                textBoxStart.DataBindings[0].ReadValue();
             }
         }
 
@@ -611,8 +611,8 @@ namespace Player.UserControls
                 WorkspaceDataSet.SequenceTableRow seq = (WorkspaceDataSet.SequenceTableRow)d.Row;
                 // Same as Set Start, but for the sequence's end action.
                 seq.ActionIdEnd = m_PlayerPanel.CurrentActionDataSetRow.ActionId;
-                // Mono's bindings do not see a change made on the row itself.
-                m_BindingSourceSequeceTable.ResetCurrentItem();
+                // Mono's bound box does not see a change made on the row itself.
+                textBoxEnd.DataBindings[0].ReadValue();
             }
         }
 

@@ -27,8 +27,9 @@ namespace Player.Util.RenderItems
             PointF[] corners = RectangleHelper.RectangleToPoints(m_Rectangle);
             if (m_Bitmap != null)
             {
-                // DrawImage takes the top-left, top-right and bottom-left corners.
-                g.DrawImage(m_Bitmap, new PointF[] { corners[0], corners[1], corners[2] });
+                // Mono's DrawImage drops the view's transform for a corner list, so the
+                // rectangle of the corners is given.
+                g.DrawImage(m_Bitmap, RectangleHelper.PointsToRectangle(corners));
             }
             else
             {
