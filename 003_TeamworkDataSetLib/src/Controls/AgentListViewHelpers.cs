@@ -63,6 +63,8 @@ namespace TeamworkDataSetLib.Controls.AgentListViewHelpers
 			this.SubItems.Add(ownerRow != null ? ownerRow.Description : "");
 			this.SubItems.Add(agentDataSet.GetTeams(agentRow).ToStringShort(";"));
 			this.SubItems.Add(agentDataSet.GetRoles(agentRow).ToStringShort(";"));
+			// Every agent is shown on the map when listed.
+			this.Checked = true;
 		}
 	}
 }

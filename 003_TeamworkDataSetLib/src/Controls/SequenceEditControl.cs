@@ -98,7 +98,9 @@ namespace TeamworkDataSetLib.Controls
             // Set the render layer
             m_RenderLayer = renderLayer;
 
-            // Attach a mouse click event handler
+            // Attach a mouse click event handler (once, also when the control is loaded again)
+            m_RenderEngine.RenderPanel.MouseClick -= new MouseEventHandler(RenderPanel_MouseClick);
+            m_RenderEngine.RenderPanel.MouseMove -= new MouseEventHandler(RenderPanel_MouseMove);
             m_RenderEngine.RenderPanel.MouseClick += new MouseEventHandler(RenderPanel_MouseClick);
             m_RenderEngine.RenderPanel.MouseMove += new MouseEventHandler(RenderPanel_MouseMove);
         }
