@@ -15,6 +15,9 @@ using TeamworkDataSetLib.Hybrid;
 using TeamworkDataSetLib.Import;
 using Xunit;
 
+// Mono's Windows Forms hangs or crashes now and then when test classes make windows on parallel threads.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 public class PlayerTests
 {
     static string NewDir()
@@ -146,6 +149,49 @@ public class PlayerTests
         Assert.Equal(7, player.RenderPanel.RenderEngine.Camera.X);
         Call(bookmarks, "buttonRemove_Click");
         Assert.Equal(0, form.WorkspaceManager.WorkspaceDataSet.BookmarkTable.Count);
+        form.Close();
+    }
+
+    [Fact]
+    public void FirstRoleTakesAnAgentAndTheAgentsListShowsIt()
+    {
+        FormWorkspace form = Imported();
+        TeamworkDataSetLib.Controls.RoleEditControl roles = Field<TeamworkDataSetLib.Controls.RoleEditControl>(form, "roleEditControl1");
+        Call(roles, "newToolStripButton_Click");
+        ListBox notIn = Field<ListBox>(roles, "listBoxAgentsAll");
+        Assert.Equal(2, notIn.Items.Count);
+        notIn.SelectedIndex = 0;
+        Call(roles, "listBoxAgentsAll_MouseDoubleClick", null, null);
+        Assert.Single(Field<ListBox>(roles, "listBoxAgents").Items);
+        ListViewItem alpha = Field<TeamworkDataSetLib.Controls.AgentListView>(form, "agentListView1").ListView.FindItemWithText("Alpha");
+        Assert.Equal("[0]", alpha.SubItems[5].Text);
+        form.Close();
+    }
+
+    [Fact]
+    public void Go2BookmarkBoxLandsOnTheChosenBookmark()
+    {
+        FormWorkspace form = Imported();
+        PlayerPanel player = Field<PlayerPanel>(form, "playerPanel1");
+        BookmarksControlPanel bookmarks = Field<BookmarksControlPanel>(form, "bookmarksControlPanel1");
+        SequencesTeamControlPanel panel = Field<SequencesTeamControlPanel>(form, "sequencesTeamControlPanel1");
+        foreach (int id in new[] { 4, 8 })
+        {
+            player.Goto(id);
+            player.RenderPanel.RenderEngine.Camera.X = id;
+            Field<TextBox>(bookmarks, "textBoxName").Text = "B" + id;
+            Call(bookmarks, "buttonAdd_Click");
+        }
+        Call(panel, "m_FormSetNameBehavior_OnNameOk", "Flank");
+        Field<ComboBox>(panel, "comboBoxTeam").SelectedIndex = 0;
+        Call(panel, "m_FormSetNameSequence_OnNameOk", "S");
+        ComboBox box = Field<ComboBox>(panel, "comboBoxBookmarks");
+        foreach (int i in new[] { 1, 0 })
+        {
+            box.SelectedIndex = i;
+            Assert.Equal(4 + 4 * i, player.CurrentActionDataSetRow.ActionId);
+            Assert.Equal(4 + 4 * i, player.RenderPanel.RenderEngine.Camera.X);
+        }
         form.Close();
     }
 

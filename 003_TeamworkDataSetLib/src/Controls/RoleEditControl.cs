@@ -398,6 +398,7 @@ namespace TeamworkDataSetLib.Controls
             Row.Description = "";
             DataSet.AgentDataSet.RoleTable.AddRoleTableRow(Row);
 
+            m_BindingSourceRoleTable.ResetBindings(false); // Mono: the first row added to an empty table does not move the association source onto it
             this.comboBoxRole.SelectedValue = Row.RoleId;
 
             this.textBoxName.Focus();

@@ -382,6 +382,7 @@ namespace TeamworkDataSetLib.Controls
             row.Name = row.TeamId + "";
             row.Description = "";
             DataSet.AgentDataSet.TeamTable.AddTeamTableRow(row);
+            m_BindingSourceTeamTable.ResetBindings(false); // Mono: the first row added to an empty table does not move the association source onto it
             comboBoxTeam.SelectedValue = row.TeamId;
             textBoxName.Focus();
             textBoxName.SelectAll();
