@@ -123,9 +123,8 @@ namespace Player.Util
             // The workspace table holds one row; Name, Path and every path built from them read
             // row 0.
             m_WorkspaceDataSet.WorkspaceTable.AddWorkspaceTableRow(name, path, dataRoot);
-            // The settings row FormWorkspace reads as AgentTable[0] (trace length of the agents).
+            // The settings row FormWorkspace reads as AgentTable[0] (trace length of the agents, 30 by default).
             WorkspaceDataSet.AgentTableRow agentTableRow = m_WorkspaceDataSet.AgentTable.NewAgentTableRow();
-            agentTableRow.TraceLength = 30;
             m_WorkspaceDataSet.AgentTable.AddAgentTableRow(agentTableRow);
             
             // create environment dataset
