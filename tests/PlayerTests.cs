@@ -133,6 +133,28 @@ public class PlayerTests
     }
 
     [Fact]
+    public void AgentNewOwnerDeleteThenStep()
+    {
+        FormWorkspace form = Imported();
+        TeamworkDataSetLib.Controls.AgentEditControl agents = Field<TeamworkDataSetLib.Controls.AgentEditControl>(form, "agentEditControl1");
+        AgentDataSet.AgentTableDataTable table = form.WorkspaceManager.DataManager.DataSet.AgentDataSet.AgentTable;
+        Call(agents, "newToolStripButton_Click");
+        Assert.Equal(3, table.Count);
+        Field<ComboBox>(agents, "comboBoxAgent").SelectedIndex = 1;
+        Field<ComboBox>(agents, "comboBoxOwner").SelectedIndex = 0;
+        Assert.Equal(table[0].AgentId, table[1].AgentOwnerId);
+        Field<ComboBox>(agents, "comboBoxAgent").SelectedIndex = 0;
+        Call(agents, "deleteToolStripButton_Click");
+        Assert.Equal(2, table.Count);
+        PlayerPanel player = Field<PlayerPanel>(form, "playerPanel1");
+        for (int i = 0; i < 3; i++)
+            Call(player, "toolStripButtonStepFwd_Click");
+        Assert.Equal(3, player.CurrentActionDataSetRow.ActionId);
+        Assert.Equal("Bravo", ((Agent)Assert.Single(player.RenderPanel.RenderEngine.RenderItems[1])).Current.Agent.Name);
+        form.Close();
+    }
+
+    [Fact]
     public void BookmarkAddGotoRemove()
     {
         FormWorkspace form = Imported();

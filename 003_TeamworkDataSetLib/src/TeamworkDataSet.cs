@@ -203,6 +203,7 @@ namespace TeamworkDataSetLib
         /// <summary>
         /// The row with its location, orientation and velocity (found by ActionId) and its
         /// identifiers resolved through the AgentDataSet; the last row of an agent is its own next.
+        /// A deleted agent or owner gives its id alone, and no teams or roles.
         /// </summary>
         public ActionDataSetRow Get(ActionDataSet.ActionTableRow actionTableRow)
         {
@@ -212,7 +213,8 @@ namespace TeamworkDataSetLib
             ActionDataSet.VelocityTableRow velocity = m_ActionDataSet.VelocityTable.FindByActionId(actionId);
             ActionDataSet.ActionTypeTableRow actionType = m_ActionDataSet.ActionTypeTable.FindByActionTypeId(actionTableRow.ActionTypeId);
             AgentDataSet.AgentTableRow agent = m_AgentDataSet.AgentTable.FindByAgentId(actionTableRow.AgentId);
-            AgentDataSet.AgentTableRow agentOwner = m_AgentDataSet.AgentTable.FindByAgentId(agent.AgentOwnerId);
+            int agentOwnerId = agent == null ? actionTableRow.AgentId : agent.AgentOwnerId;
+            AgentDataSet.AgentTableRow agentOwner = m_AgentDataSet.AgentTable.FindByAgentId(agentOwnerId);
 
             return new ActionDataSetRow(
                 actionId,
@@ -224,10 +226,18 @@ namespace TeamworkDataSetLib
                 velocity.Velocity, velocity.Acceleration,
                 new Identifier(actionType.ActionTypeId, actionType.Name, actionType.Description),
                 actionTableRow.ActionParameter,
-                new Identifier(agentOwner.AgentId, agentOwner.Name, agentOwner.Description),
-                new Identifier(agent.AgentId, agent.Name, agent.Description),
-                m_AgentDataSet.GetTeams(agent),
-                m_AgentDataSet.GetRoles(agent));
+                AgentIdentifier(agentOwner, agentOwnerId),
+                AgentIdentifier(agent, actionTableRow.AgentId),
+                agent == null ? new IdentifierCollection() : m_AgentDataSet.GetTeams(agent),
+                agent == null ? new IdentifierCollection() : m_AgentDataSet.GetRoles(agent));
+        }
+
+        /// <summary>
+        /// A deleted agent's actions stay in the recording; they keep its id, with no name.
+        /// </summary>
+        private static Identifier AgentIdentifier(AgentDataSet.AgentTableRow agent, int agentId)
+        {
+            return agent == null ? new Identifier(agentId, "") : new Identifier(agent.AgentId, agent.Name, agent.Description);
         }
         #endregion
 

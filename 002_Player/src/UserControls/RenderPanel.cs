@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 using RenderEngineLib.Tools;
 
@@ -66,7 +67,8 @@ namespace Player.UserControls
             {
                 return;
             }
-            if (m_DataManager != m_WorkspaceManager.DataManager)
+            // A deleted agent is no longer drawn: the agents are made anew without it.
+            if (m_DataManager != m_WorkspaceManager.DataManager || m_Agents.Keys.Any(id => AgentRow(id) == null))
             {
                 ClearAgents();
                 m_DataManager = m_WorkspaceManager.DataManager;
@@ -79,7 +81,7 @@ namespace Player.UserControls
             Dictionary<int, int> latest = new Dictionary<int, int>();
             for (int i = row.ActionId - actionTable[0].ActionId; i >= 0 && latest.Count < agentCount; i--)
             {
-                if (!latest.ContainsKey(actionTable[i].AgentId))
+                if (!latest.ContainsKey(actionTable[i].AgentId) && AgentRow(actionTable[i].AgentId) != null)
                 {
                     latest.Add(actionTable[i].AgentId, actionTable[i].ActionId);
                 }
@@ -97,7 +99,7 @@ namespace Player.UserControls
         }
 
         /// <summary>
-        /// Shows or hides the agents of that name.
+        /// Shows or hides the agents of that (current) name.
         /// </summary>
         public void SetVisibleAgent(string name, bool visible)
         {
@@ -106,33 +108,43 @@ namespace Player.UserControls
             {
                 m_HiddenAgents.Add(name);
             }
-            foreach (RenderItem[] items in m_Agents.Values)
+            foreach (KeyValuePair<int, RenderItem[]> pair in m_Agents)
             {
-                if (((Agent)items[0]).Current.Agent.Name == name)
+                AgentDataSet.AgentTableRow agent = AgentRow(pair.Key);
+                if (agent != null && agent.Name == name)
                 {
-                    ShowAgent(items, visible);
+                    ShowAgent(pair.Value, visible);
                 }
             }
         }
 
         /// <summary>
-        /// Lets the camera follow the agent of that name; "" detaches the camera.
+        /// Lets the camera follow the agent of that (current) name; "" detaches the camera.
         /// </summary>
         public void SetAttachedAgent(string name)
         {
             m_AttachedAgent = name;
             RenderItem attachment = null;
-            foreach (RenderItem[] items in m_Agents.Values)
+            foreach (KeyValuePair<int, RenderItem[]> pair in m_Agents)
             {
-                if (((Agent)items[0]).Current.Agent.Name == name)
+                AgentDataSet.AgentTableRow agent = AgentRow(pair.Key);
+                if (agent != null && agent.Name == name)
                 {
-                    attachment = items[0];
+                    attachment = pair.Value[0];
                 }
             }
             RenderEngine.Tools.SetCameraAttachment(attachment);
         }
 
         #region Private Methods
+        /// <summary>
+        /// The agent as the agent table holds it now (renamed, or null when deleted).
+        /// </summary>
+        private AgentDataSet.AgentTableRow AgentRow(int agentId)
+        {
+            return m_DataManager.DataSet.AgentDataSet.AgentTable.FindByAgentId(agentId);
+        }
+
         /// <summary>
         /// The agent of that id, made at the given action when it is not there yet.
         /// </summary>

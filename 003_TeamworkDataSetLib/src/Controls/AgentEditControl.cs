@@ -13,6 +13,11 @@ namespace TeamworkDataSetLib.Controls
         private BindingSource m_BindingSourceAgentTableOwner;
         private Binding m_NameBinding;
         private Binding m_DescriptionBinding;
+        /// <summary>
+        /// Set while the control itself moves the boxes (a refresh, a delete): under Mono that moves
+        /// the bound positions, and the CurrentChanged handlers must not take it for a choice.
+        /// </summary>
+        private bool m_Refreshing;
 
         private System.ComponentModel.IContainer components = null;
 
@@ -229,8 +234,10 @@ namespace TeamworkDataSetLib.Controls
         private void RefreshComboBox(ComboBox box)
         {
             int SelectedIndex = box.SelectedIndex;
+            m_Refreshing = true;
             box.SelectedIndex = -1;
             box.SelectedIndex = SelectedIndex;
+            m_Refreshing = false;
         }
 
         /// <summary>
@@ -249,7 +256,7 @@ namespace TeamworkDataSetLib.Controls
         private void m_BindingSourceAgentTable_CurrentChanged(object sender, EventArgs e)
         {
             System.Data.DataRowView DrvAgent = this.m_BindingSourceAgentTable.Current as System.Data.DataRowView;
-            if (DrvAgent != null)
+            if (DrvAgent != null && !m_Refreshing)
             {
                 AgentDataSet.AgentTableRow AgentRow = DrvAgent.Row as AgentDataSet.AgentTableRow;
 
@@ -265,7 +272,7 @@ namespace TeamworkDataSetLib.Controls
         {
             System.Data.DataRowView DrvAgent = this.m_BindingSourceAgentTable.Current as System.Data.DataRowView;
             System.Data.DataRowView DrvOwner = this.m_BindingSourceAgentTableOwner.Current as System.Data.DataRowView;
-            if (DrvAgent != null && DrvOwner != null)
+            if (DrvAgent != null && DrvOwner != null && !m_Refreshing)
             {
                 AgentDataSet.AgentTableRow AgentRow = DrvAgent.Row as AgentDataSet.AgentTableRow;
                 AgentDataSet.AgentTableRow OwnerRow = DrvOwner.Row as AgentDataSet.AgentTableRow;
@@ -297,7 +304,12 @@ namespace TeamworkDataSetLib.Controls
         {
             if (DataSet.AgentDataSet.AgentTable.Rows.Count > 0)
             {
+                m_Refreshing = true;
                 DataSet.AgentDataSet.AgentTable.RemoveAgentTableRow(DataSet.AgentDataSet.AgentTable.FindByAgentId((int)this.comboBoxAgent.SelectedValue));
+                m_Refreshing = false;
+                // Mono leaves the agent box on no item; it shows the agent that is now current.
+                comboBoxAgent.SelectedIndex = m_BindingSourceAgentTable.Position;
+                m_BindingSourceAgentTable_CurrentChanged(this, EventArgs.Empty);
             }
         }
 
