@@ -155,6 +155,37 @@ public class PlayerTests
     }
 
     [Fact]
+    public void PlayPauseStopStepAndFastBackwardAfterTheEnd()
+    {
+        FormWorkspace form = Imported();
+        PlayerPanel player = Field<PlayerPanel>(form, "playerPanel1");
+        Timer timer = Field<Timer>(player, "timerPlay");
+        Func<int> at = () => player.CurrentActionDataSetRow.ActionId;
+        Action<int> ticks = n => { for (int i = 0; i < n && timer.Enabled; i++) Call(player, "timerPlay_Tick"); };
+        Call(player, "toolStripButtonStepFwd_Click");
+        Call(player, "toolStripButtonStepFwd_Click");
+        Call(player, "toolStripButtonStepBwd_Click");
+        Assert.Equal(1, at());
+        Call(player, "toolStripButtonPlay_Click");
+        ticks(15);
+        Assert.True(at() > 1 && timer.Enabled);
+        Call(player, "toolStripButtonPause_Click");
+        Assert.False(timer.Enabled);
+        Call(player, "toolStripButtonStop_Click");
+        Assert.Equal(0, at());
+        Call(player, "toolStripButtonFastFwd_Click");
+        Call(player, "toolStripButtonFastFwd_Click");
+        ticks(1000);
+        Assert.Equal(19, at());
+        Call(player, "toolStripButtonFastBwd_Click");
+        ticks(1);
+        Assert.True(at() < 19);
+        ticks(1000);
+        Assert.Equal(0, at());
+        form.Close();
+    }
+
+    [Fact]
     public void BookmarkAddGotoRemove()
     {
         FormWorkspace form = Imported();

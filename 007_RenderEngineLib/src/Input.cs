@@ -4,8 +4,8 @@ namespace RenderEngineLib
     // Class: Input
     // ****************************
     /// <summary>
-    /// Mouse and key state of the render panel; the engine keeps it up to date from the panel's
-    /// events.
+    /// Mouse and key state of the render panel; the engine keeps the mouse up to date from the
+    /// panel's events.
     /// </summary>
     public class Input
     {
@@ -14,7 +14,6 @@ namespace RenderEngineLib
         private int m_MouseY = 0;
         private double m_MouseAbsoluteX = 0.0;
         private double m_MouseAbsoluteY = 0.0;
-        private bool m_ShiftDown = false;
         #endregion
 
         #region Properties
@@ -40,10 +39,10 @@ namespace RenderEngineLib
             get { return m_MouseAbsoluteY; }
             internal set { m_MouseAbsoluteY = value; }
         }
+        /// <summary>Shift held now, whichever control has the keyboard focus.</summary>
         public bool ShiftDown
         {
-            get { return m_ShiftDown; }
-            internal set { m_ShiftDown = value; }
+            get { return (System.Windows.Forms.Control.ModifierKeys & System.Windows.Forms.Keys.Shift) == System.Windows.Forms.Keys.Shift; }
         }
         #endregion
     }

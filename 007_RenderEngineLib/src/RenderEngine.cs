@@ -37,8 +37,6 @@ namespace RenderEngineLib
             m_RenderPanel.MouseMove += new MouseEventHandler(RenderPanel_MouseMove);
             m_RenderPanel.MouseDown += new MouseEventHandler(RenderPanel_MouseDown);
             m_RenderPanel.MouseWheel += new MouseEventHandler(RenderPanel_MouseWheel);
-            m_RenderPanel.KeyDown += new KeyEventHandler(RenderPanel_Key);
-            m_RenderPanel.KeyUp += new KeyEventHandler(RenderPanel_Key);
 
             m_Clock = Stopwatch.StartNew();
             m_Timer = new Timer();
@@ -181,11 +179,6 @@ namespace RenderEngineLib
             m_Camera.Zoom *= (float)Math.Pow(ZoomStep, e.Delta / 120.0);
             UpdateMouse();
             m_RenderPanel.Invalidate();
-        }
-
-        private void RenderPanel_Key(object sender, KeyEventArgs e)
-        {
-            m_Input.ShiftDown = e.Shift;
         }
         #endregion
     }

@@ -229,6 +229,8 @@ namespace Player.UserControls
             if (m_PlayTime >= m_DataManager.TimeEnd || m_PlayTime <= m_DataManager.TimeStart)
             {
                 timerPlay.Stop();
+                // The last tick may have run past the end; playing the other way starts from here.
+                m_PlayTime = row.Time;
             }
             if (row != m_CurrentRow)
             {

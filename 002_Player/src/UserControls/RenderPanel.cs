@@ -14,7 +14,8 @@ namespace Player.UserControls
 {
     /// <summary>
     /// The player's map: 004's render panel with render layers 0 (maps), 1 (agents), 2 (agent
-    /// labels), 3 (sequence editor) and 4 (obstacles), and the agents at the player's position.
+    /// labels and traces), 3 (sequence editor) and 4 (obstacles), and the agents at the player's
+    /// position.
     /// </summary>
     public class RenderPanel : TeamworkDiscretizationLib.Controls.RenderPanel
     {
@@ -136,6 +137,15 @@ namespace Player.UserControls
             RenderEngine.Tools.SetCameraAttachment(attachment);
         }
 
+        /// <summary>
+        /// The wheel reaches only the focused control, so a click on the map gives it the focus.
+        /// </summary>
+        protected override void OnMouseDown(System.Windows.Forms.MouseEventArgs e)
+        {
+            Focus();
+            base.OnMouseDown(e);
+        }
+
         #region Private Methods
         /// <summary>
         /// The agent as the agent table holds it now (renamed, or null when deleted).
@@ -155,7 +165,7 @@ namespace Player.UserControls
             {
                 Agent agent = new Agent(new ActionDataSetRow.GetActionDataSetRow(m_DataManager.Get));
                 agent.SetCurrentActionDataRow(m_DataManager.Get(actionId));
-                items = new RenderItem[] { agent, new AgentInfoBillboardSmall(agent), new AgentInfoBillboard(agent) };
+                items = new RenderItem[] { agent, new AgentInfoBillboardSmall(agent), new AgentInfoBillboard(agent), new AgentTrace(agent) };
                 m_Agents.Add(agentId, items);
                 RenderEngine.RenderItems[AgentLayer].Add(agent);
                 ShowAgent(items, !m_HiddenAgents.Contains(agent.Current.Agent.Name));
@@ -168,17 +178,19 @@ namespace Player.UserControls
         }
 
         /// <summary>
-        /// A hidden agent stays in its layer, so the camera can still follow it; its labels leave.
+        /// A hidden agent stays in its layer, so the camera can still follow it; its labels and
+        /// its trace leave.
         /// </summary>
         private void ShowAgent(RenderItem[] items, bool visible)
         {
             items[0].Visible = visible;
-            RenderEngine.RenderItems[LabelLayer].Remove(items[1]);
-            RenderEngine.RenderItems[LabelLayer].Remove(items[2]);
-            if (visible)
+            for (int i = 1; i < items.Length; i++)
             {
-                RenderEngine.RenderItems[LabelLayer].Add(items[1]);
-                RenderEngine.RenderItems[LabelLayer].Add(items[2]);
+                RenderEngine.RenderItems[LabelLayer].Remove(items[i]);
+                if (visible)
+                {
+                    RenderEngine.RenderItems[LabelLayer].Add(items[i]);
+                }
             }
             Invalidate();
         }
