@@ -275,6 +275,36 @@ public class PlayerTests
     }
 
     [Fact]
+    public void SplitThroughThePanelKeepsEveryTeam()
+    {
+        FormWorkspace form = Imported();
+        PlayerPanel player = Field<PlayerPanel>(form, "playerPanel1");
+        SequencesTeamControlPanel panel = Field<SequencesTeamControlPanel>(form, "sequencesTeamControlPanel1");
+        ComboBox team = Field<ComboBox>(panel, "comboBoxTeam");
+        Call(panel, "m_FormSetNameBehavior_OnNameOk", "Flank");
+        team.SelectedIndex = 0;
+        Call(panel, "m_FormSetNameSequence_OnNameOk", "R");
+        Call(panel, "m_FormSetNameSequence_OnNameOk", "B");
+        team.SelectedIndex = 1;
+        player.Goto(2);
+        Call(panel, "buttonStart_Click");
+        player.Goto(8);
+        Call(panel, "buttonEnd_Click");
+        Timer ok = new Timer { Interval = 100 };
+        ok.Tick += delegate
+        {
+            foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
+                if (f is FormSplitSequence) { ok.Stop(); Field<TextBox>(f, "textBoxChunkSize").Text = "3"; Call(f, "buttonOk_Click"); }
+        };
+        ok.Start();
+        Call(panel, "buttonSplit_Click");
+        WorkspaceDataSet.SequenceTableDataTable sequences = form.WorkspaceManager.WorkspaceDataSet.SequenceTable;
+        Assert.Equal(new[] { "R:0", "B:1", "B_Split_0:1", "B_Split_1:1" }, Array.ConvertAll(sequences.Select(), r => r["Name"] + ":" + r["TeamId"]));
+        Assert.Equal("Blue", team.Text);
+        form.Close();
+    }
+
+    [Fact]
     public void SettingsMapIsDrawnOnLayerZero()
     {
         FormWorkspace form = Imported();

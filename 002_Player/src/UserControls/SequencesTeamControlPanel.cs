@@ -401,6 +401,13 @@ namespace Player.UserControls
 
         protected override void DataBind()
         {
+            // Mono keeps a cleared binding listening to its source, and one of an earlier DataBind
+            // would write its own current row; emptying the earlier sources silences them.
+            if (m_BindingSourceSequeceTable != null)
+            {
+                m_BindingSourceSequeceTable.DataSource = null;
+                m_BindingSourceTeamTable.DataSource = null;
+            }
             m_BindingSourceTeamTable = new BindingSource();
             m_BindingSourceTeamTable.DataSource = m_WorkspaceManager.DataManager.DataSet.AgentDataSet;
             m_BindingSourceTeamTable.DataMember = m_WorkspaceManager.DataManager.DataSet.AgentDataSet.TeamTable.TableName;
