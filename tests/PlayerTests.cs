@@ -249,33 +249,7 @@ public class PlayerTests
     }
 
     [Fact]
-    public void SequenceStartEndLengthAndSplit()
-    {
-        FormWorkspace form = Imported();
-        PlayerPanel player = Field<PlayerPanel>(form, "playerPanel1");
-        SequencesTeamControlPanel panel = Field<SequencesTeamControlPanel>(form, "sequencesTeamControlPanel1");
-        Call(panel, "m_FormSetNameBehavior_OnNameOk", "Flank");
-        Field<ComboBox>(panel, "comboBoxTeam").SelectedIndex = 0;
-        Call(panel, "m_FormSetNameSequence_OnNameOk", "S");
-        player.Goto(2);
-        Call(panel, "buttonStart_Click");
-        player.Goto(8);
-        Call(panel, "buttonEnd_Click");
-        Assert.Equal("6", Field<TextBox>(panel, "textBoxLength").Text);
-
-        WorkspaceDataSet ws = form.WorkspaceManager.WorkspaceDataSet;
-        FormSplitSequence split = new FormSplitSequence(ws, ws.SequenceBehaviorTable[0], ws.SequenceTable[0]);
-        Field<TextBox>(split, "textBoxChunkSize").Text = "0";
-        Call(split, "buttonOk_Click");
-        Assert.Equal(1, ws.SequenceTable.Count);
-        Field<TextBox>(split, "textBoxChunkSize").Text = "3";
-        Call(split, "buttonOk_Click");
-        Assert.Equal(3, ws.SequenceTable.Count);
-        form.Close();
-    }
-
-    [Fact]
-    public void SplitThroughThePanelKeepsEveryTeam()
+    public void SequenceStartEndLengthAndSplitKeepsEveryTeam()
     {
         FormWorkspace form = Imported();
         PlayerPanel player = Field<PlayerPanel>(form, "playerPanel1");
@@ -290,15 +264,27 @@ public class PlayerTests
         Call(panel, "buttonStart_Click");
         player.Goto(8);
         Call(panel, "buttonEnd_Click");
+        Assert.Equal("6", Field<TextBox>(panel, "textBoxLength").Text);
+
+        WorkspaceDataSet.SequenceTableDataTable sequences = form.WorkspaceManager.WorkspaceDataSet.SequenceTable;
+        int afterChunkZero = -1;
         Timer ok = new Timer { Interval = 100 };
         ok.Tick += delegate
         {
             foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
-                if (f is FormSplitSequence) { ok.Stop(); Field<TextBox>(f, "textBoxChunkSize").Text = "3"; Call(f, "buttonOk_Click"); }
+                if (f is FormSplitSequence)
+                {
+                    ok.Stop();
+                    Field<TextBox>(f, "textBoxChunkSize").Text = "0";
+                    Call(f, "buttonOk_Click");
+                    afterChunkZero = sequences.Count;
+                    Field<TextBox>(f, "textBoxChunkSize").Text = "3";
+                    Call(f, "buttonOk_Click");
+                }
         };
         ok.Start();
         Call(panel, "buttonSplit_Click");
-        WorkspaceDataSet.SequenceTableDataTable sequences = form.WorkspaceManager.WorkspaceDataSet.SequenceTable;
+        Assert.Equal(2, afterChunkZero);
         Assert.Equal(new[] { "R:0", "B:1", "B_Split_0:1", "B_Split_1:1" }, Array.ConvertAll(sequences.Select(), r => r["Name"] + ":" + r["TeamId"]));
         Assert.Equal("Blue", team.Text);
         form.Close();
