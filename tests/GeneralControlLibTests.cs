@@ -56,6 +56,24 @@ public class GeneralControlLibTests
     }
 
     [Fact]
+    public void SplashShowsTheLoadersErrorInsteadOfThrowingIt()
+    {
+        Form owner = new Form();
+        owner.Show();
+        string shown = null;
+        System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 50 };
+        closer.Tick += delegate
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                if (f != owner && !(f is FormSplashScreen)) { closer.Stop(); shown = f.Text; f.Close(); }
+        };
+        closer.Start();
+        FormSplashScreen.ShowSplash(owner, 10, delegate { throw new System.IO.DirectoryNotFoundException("no folder"); });
+        Assert.Equal("Error", shown);
+        owner.Close();
+    }
+
+    [Fact]
     public void SetNameHandsOverTypedNameAndRefusesEmptyOne()
     {
         FormSetName form = new FormSetName();

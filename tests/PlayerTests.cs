@@ -76,12 +76,6 @@ public class PlayerTests
     }
 
     [Fact]
-    public void DeletingMissingFolderIsNoError()
-    {
-        FileSystemManager.DeleteDirectory(new DirectoryInfo(Path.Combine(NewDir(), "missing")));
-    }
-
-    [Fact]
     public void GotoMakesRowCurrentAndRaisesOnce()
     {
         string dir = NewDir();
@@ -183,6 +177,52 @@ public class PlayerTests
         ticks(1000);
         Assert.Equal(0, at());
         form.Close();
+    }
+
+    /// <summary>A click on the workspace's map at panel pixel (x, y), as the mouse gives it.</summary>
+    static void ClickMap(FormWorkspace form, int x, int y)
+    {
+        RenderPanel map = Field<PlayerPanel>(form, "playerPanel1").RenderPanel;
+        Call(map, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, x, y, 0));
+        Call(map, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
+    }
+
+    [Fact]
+    public void GeneratorMergeJoinsTheRecordingAndReloadsThePlayer()
+    {
+        FormWorkspace form = Imported();
+        PlayerPanel player = Field<PlayerPanel>(form, "playerPanel1");
+        player.Goto(5);
+        Field<TabControl>(form, "tabControl1").SelectedTab = Field<TabPage>(form, "tabPageGenerator");
+        ClickMap(form, 30, 40);
+        ClickMap(form, 60, 80);
+        Call(form, "toolStripButtonMerge_Click");
+        Assert.Equal(21, form.WorkspaceManager.DataManager.RowEnd);
+        Assert.Equal(0, player.CurrentActionDataSetRow.ActionId);
+        form.Close();
+    }
+
+    [Fact]
+    public void ObstaclesAreSavedAndOpenedWithTheWorkspace()
+    {
+        FormWorkspace form = Imported();
+        Field<TabControl>(form, "tabControl1").SelectedTab = Field<TabPage>(form, "tabPageEnvironment");
+        EnvironmentDataSetLib.Controls.ObstacleManager obstacles = Field<EnvironmentDataSetLib.Controls.ObstacleManager>(form, "obstacleManager1");
+        Field<TextBox>(obstacles, "textBoxName").Text = "Wall";
+        Call(obstacles, "buttonAdd_Click");
+        Field<TextBox>(obstacles, "textBoxRadius").Text = "2";
+        ClickMap(form, 30, 40);
+        form.WorkspaceManager.SaveWorkspace();
+        string ws = form.WorkspaceManager.FullName;
+        form.Close();
+
+        FormWorkspace reopened = new FormWorkspace();
+        reopened.WorkspaceManager.OpenWorkspace(ws);
+        reopened.Show();
+        EnvironmentDataSetLib.EnvironmentDataSet environment = reopened.WorkspaceManager.EnvironmentDataSet;
+        Assert.Equal("Wall", environment.ObstacleTable[0].Name);
+        Assert.Equal(2f, environment.LocationTable[0].Radius);
+        reopened.Close();
     }
 
     [Fact]

@@ -1,7 +1,6 @@
 #region Using...
 using System;
 using System.Drawing;
-using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 #endregion
@@ -49,7 +48,7 @@ namespace GeneralControlLib.Forms
         /// <summary>
         /// Runs the loader on a worker thread while the splash shows modally over the owner; every
         /// checkInterval milliseconds the splash looks whether the loader has ended and then
-        /// closes. An exception of the loader is thrown again here.
+        /// closes. An exception of the loader is shown to the user in a message box over the owner.
         /// </summary>
         public static void ShowSplash(Form owner, int checkInterval, SpalshScreenLoader loader, string message)
         {
@@ -75,7 +74,7 @@ namespace GeneralControlLib.Forms
 
                 if (splash.m_LoaderException != null)
                 {
-                    ExceptionDispatchInfo.Capture(splash.m_LoaderException).Throw();
+                    MessageBox.Show(owner, splash.m_LoaderException.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }

@@ -684,8 +684,8 @@ namespace Player.Forms
             dataSet.AgentDataSet = mergedData.AgentDataSet;
 
             // The combined data is written to the export folder under the user app data path. It
-            // is then read back as HybridData, so a successful import reloads the player through
-            // OnImportOk.
+            // is then imported as an ActionDataSet, so a successful import reloads the player
+            // through OnImportOk.
             ExportDataSet writeData = new ExportDataSet(dataSet, Application.UserAppDataPath + "\\export");
 
             writeData.WriteDataSet();
