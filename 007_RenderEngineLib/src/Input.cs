@@ -1,5 +1,7 @@
 namespace RenderEngineLib
 {
+    using System.Windows.Forms;
+
     // ****************************
     // Class: Input
     // ****************************
@@ -42,7 +44,7 @@ namespace RenderEngineLib
         /// <summary>Shift held now, whichever control has the keyboard focus.</summary>
         public bool ShiftDown
         {
-            get { return (System.Windows.Forms.Control.ModifierKeys & System.Windows.Forms.Keys.Shift) == System.Windows.Forms.Keys.Shift; }
+            get { return (Control.ModifierKeys & Keys.Shift) == Keys.Shift; }
         }
         #endregion
     }
