@@ -149,6 +149,32 @@ public class PlayerTests
     }
 
     [Fact]
+    public void AgentRenamedAtAnyPositionAndUntickedStaysUnticked()
+    {
+        FormWorkspace form = Imported();
+        TeamworkDataSetLib.Controls.AgentEditControl agents = Field<TeamworkDataSetLib.Controls.AgentEditControl>(form, "agentEditControl1");
+        ListView list = Field<TeamworkDataSetLib.Controls.AgentListView>(form, "agentListView1").ListView;
+        list.FindItemWithText("Bravo").Checked = false;
+        Field<ComboBox>(agents, "comboBoxAgent").SelectedIndex = 1;
+        TextBox name = Field<TextBox>(agents, "textBoxName");
+        name.Text = "Bravo2";
+        Call(name, "OnValidating", new System.ComponentModel.CancelEventArgs());
+        Assert.Equal("Bravo2", form.WorkspaceManager.DataManager.DataSet.AgentDataSet.AgentTable[1].Name);
+        Assert.Equal("Bravo2", name.Text);
+        Call(agents, "newToolStripButton_Click");
+        ListViewItem bravo = list.FindItemWithText("Bravo2");
+        Assert.False(bravo.Checked);
+        Assert.True(list.FindItemWithText("Alpha").Checked);
+        PlayerPanel player = Field<PlayerPanel>(form, "playerPanel1");
+        player.Goto(3);
+        Func<bool> shown = () => player.RenderPanel.RenderEngine.RenderItems[1].Find(i => ((Agent)i).Current.Agent.Name == "Bravo2").Visible;
+        Assert.False(shown());
+        bravo.Checked = true;
+        Assert.True(shown());
+        form.Close();
+    }
+
+    [Fact]
     public void PlayPauseStopStepAndFastBackwardAfterTheEnd()
     {
         FormWorkspace form = Imported();

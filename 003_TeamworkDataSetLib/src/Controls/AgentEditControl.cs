@@ -191,6 +191,14 @@ namespace TeamworkDataSetLib.Controls
         {
             DataSet.AgentDataSet.AgentTable.ColumnChanged += new System.Data.DataColumnChangeEventHandler(AgentTable_ColumnChanged);
 
+            // Mono keeps a cleared binding listening to its source, and the name box's binding of an
+            // earlier DataBind would write an edit into the earlier data set; emptying the earlier
+            // sources silences it.
+            if (m_BindingSourceAgentTable != null)
+            {
+                m_BindingSourceAgentTable.DataSource = null;
+                m_BindingSourceAgentTableOwner.DataSource = null;
+            }
             m_BindingSourceAgentTable = new BindingSource();
             m_BindingSourceAgentTable.DataSource = DataSet.AgentDataSet;
             m_BindingSourceAgentTable.DataMember = DataSet.AgentDataSet.AgentTable.TableName;

@@ -164,14 +164,20 @@ namespace TeamworkDataSetLib.Controls
 		}
 
 		/// <summary>
-		/// Rebuilds every item from the agent table, so an empty table leaves the list empty.
+		/// Rebuilds every item from the agent table, so an empty table leaves the list empty. An
+		/// agent unticked before stays unticked, and its new item raises ItemChecked under its name.
 		/// </summary>
 		private void RefreshListView()
 		{
+			System.Collections.Generic.List<string> uncheckedAgents = new System.Collections.Generic.List<string>();
+			foreach (ListViewItem item in listView.Items)
+				if (!item.Checked)
+					uncheckedAgents.Add(item.Name);
 			listView.Items.Clear();
 			foreach (AgentDataSet.AgentTableRow agentRow in DataSet.AgentDataSet.AgentTable)
 			{
-				listView.Items.Add(new AgentListViewItem(DataSet.AgentDataSet, agentRow));
+				ListViewItem item = listView.Items.Add(new AgentListViewItem(DataSet.AgentDataSet, agentRow));
+				item.Checked = !uncheckedAgents.Contains(item.Name);
 			}
 			
 			// Every rebuild resets sorting to the Name column ascending, so a sort the user picked

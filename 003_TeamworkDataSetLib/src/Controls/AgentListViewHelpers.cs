@@ -56,6 +56,8 @@ namespace TeamworkDataSetLib.Controls.AgentListViewHelpers
 		public AgentListViewItem(AgentDataSet agentDataSet, AgentDataSet.AgentTableRow agentRow)
 			: base(agentRow.Name)
 		{
+			// The key is the agent's id, which a rename leaves alone.
+			this.Name = agentRow.AgentId + "";
 			AgentDataSet.AgentTableRow ownerRow = agentDataSet.AgentTable.FindByAgentId(agentRow.AgentOwnerId);
 
 			this.SubItems.Add(agentRow.Description);
