@@ -73,6 +73,13 @@ public class PlayerTests
         Assert.Equal(2, reopened.WorkspaceManager.DataManager.DataSet.AgentDataSet.AgentTable.Count);
         Assert.Equal(19, reopened.WorkspaceManager.DataManager.RowEnd);
         reopened.Close();
+
+        // A new workspace over the existing file replaces the workspace and keeps other files of its folder.
+        File.WriteAllText(Path.Combine(dir, "Demo", "notes.txt"), "");
+        new WorkspaceManager().CreateWorkspace(ws);
+        Assert.True(File.Exists(Path.Combine(dir, "Demo", "notes.txt")) && File.Exists(ws));
+        Assert.False(File.Exists(Path.Combine(dir, "Demo", "Demo.agn")));
+        Assert.Empty(Directory.GetFiles(Path.Combine(dir, "Demo", "Data")));
     }
 
     [Fact]
@@ -132,6 +139,8 @@ public class PlayerTests
         FormWorkspace form = Imported();
         TeamworkDataSetLib.Controls.AgentEditControl agents = Field<TeamworkDataSetLib.Controls.AgentEditControl>(form, "agentEditControl1");
         AgentDataSet.AgentTableDataTable table = form.WorkspaceManager.DataManager.DataSet.AgentDataSet.AgentTable;
+        // Accepted rows stay in the table, deleted, while RowDeleted is raised.
+        table.DataSet.AcceptChanges();
         Call(agents, "newToolStripButton_Click");
         Assert.Equal(3, table.Count);
         Field<ComboBox>(agents, "comboBoxAgent").SelectedIndex = 1;
@@ -140,6 +149,7 @@ public class PlayerTests
         Field<ComboBox>(agents, "comboBoxAgent").SelectedIndex = 0;
         Call(agents, "deleteToolStripButton_Click");
         Assert.Equal(2, table.Count);
+        Assert.Equal(2, Field<TeamworkDataSetLib.Controls.AgentListView>(form, "agentListView1").ListView.Items.Count);
         PlayerPanel player = Field<PlayerPanel>(form, "playerPanel1");
         for (int i = 0; i < 3; i++)
             Call(player, "toolStripButtonStepFwd_Click");

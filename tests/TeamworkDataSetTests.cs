@@ -76,11 +76,11 @@ public class TeamworkDataSetTests
     {
         string ws = NewDir();
         File.WriteAllLines(ws + "/0_A.log", new[] { "0\tMove\tA\t1\t1\t100", "20\tMove\tA\t1\t1\t90", "40\tMove\tA\t3\t1\t80" });
-        File.WriteAllLines(ws + "/1_B.log", new[] { "10\tMove\tB\t0\t0\t100", "30\tSandbag\tB\t0\t0\t60" });
+        File.WriteAllLines(ws + "/1_B_C.log", new[] { "10\tMove\tB\t0\t0\t100", "30\tSandbag\tB\t0\t0\t60" });
         TeamworkDataSet ds = Import(new ImportFFM(ws + "/0_A.log"), ws).Merge();
         List<ActionDataSetRow> rows = Table(ds).Select(ds.Get).ToList();
         Assert.Equal(new double[] { 0, 10, 30, 40 }, rows.Select(r => r.Time));
-        Assert.Equal(new[] { "0_A", "1_B", "1_B", "0_A" }, rows.Select(r => r.Agent.Name));
+        Assert.Equal(new[] { "0_A", "1_B_C", "1_B_C", "0_A" }, rows.Select(r => r.Agent.Name));
         // A's rows lie in different files and stay linked.
         Assert.Equal(3, rows[0].ActionIdNext);
         Assert.Equal(0, rows[3].ActionIdPrevious);
@@ -122,7 +122,9 @@ public class TeamworkDataSetTests
         else if (format == ExportBase.ExportDataFormat.ExportTabular)
         {
             new ExportMultipleFileTabular(agents, files, file).WriteDataSet();
+            new ExportTabular(data.Merge(), ws + "/single").WriteDataSet();
             Assert.Equal(expected, File.ReadAllLines(ws + "/out/out.txt"));
+            Assert.Equal(expected, File.ReadAllLines(ws + "/single/single"));
         }
         else
         {
@@ -130,6 +132,11 @@ public class TeamworkDataSetTests
             new ExportTabularAgent(data.Merge(), ws + "/single.txt").WriteDataSet();
             Assert.Equal(expected.Where((line, i) => i % 2 == 1), File.ReadAllLines(ws + "/out/B.log"));
             Assert.Equal(File.ReadAllLines(ws + "/out/A.log"), File.ReadAllLines(ws + "/single/A.log"));
+            // Two agents of one name write two logs.
+            agents.AgentTable.FindByAgentId(1).Name = "A";
+            new ExportMultipleFileTabularAgent(agents, files, ws + "/same.txt").WriteDataSet();
+            Assert.Equal(File.ReadAllLines(ws + "/out/A.log"), File.ReadAllLines(ws + "/same/A.log"));
+            Assert.Equal(3, File.ReadAllLines(ws + "/same/A_1.log").Length);
         }
     }
 

@@ -630,8 +630,12 @@ namespace Player.Forms
             // Only the first workspace agent row's TraceLength is used, so the table must hold at
             // least one row.
             Agent.SetTraceLength(m_WorkspaceManager.WorkspaceDataSet.AgentTable[0].TraceLength);
-            // Render layer 0 holds the maps. It is cleared first so reloading after
-            // OnFormWorkspaceOk does not add a second copy of every map.
+            // Render layer 0 holds the maps. It is cleared first, their bitmaps released, so
+            // reloading after OnFormWorkspaceOk does not add a second copy of every map.
+            foreach (Map map in playerPanel1.RenderPanel.RenderEngine.RenderItems[0])
+            {
+                map.Dispose();
+            }
             playerPanel1.RenderPanel.RenderEngine.RenderItems[0].Clear();
             for (int i = 0; i < m_WorkspaceManager.WorkspaceDataSet.EnvironmentTable.Rows.Count; i++)
             {

@@ -660,6 +660,7 @@ namespace Player.UserControls
                 FormSplitSequence s = new FormSplitSequence(m_WorkspaceManager.WorkspaceDataSet, behavior, sequence);
 
                 s.ShowDialog(this);
+                s.Dispose();
             }
         }
 

@@ -106,9 +106,9 @@ namespace Player.Util
                 // An existing workspace file means its own folder already is the workspace folder,
                 // so that folder is used instead of a new subfolder.
                 path = fileInfo.Directory.FullName;
-                // This removes the whole folder that holds the chosen file, including any other
-                // files in it, before it is recreated below.
-                DeleteWorkspaceFiles(fileInfo.Directory.FullName);
+                // Only the earlier workspace's own files and data folder are removed; other files
+                // in the folder stay.
+                DeleteWorkspaceFiles(path, name);
             }
 
             // Data files live in a subfolder of the workspace folder, by default "Data".
@@ -141,10 +141,15 @@ namespace Player.Util
             }
         }
 
-        public void DeleteWorkspaceFiles(string path)
+        public void DeleteWorkspaceFiles(string path, string name)
         {
+            Properties.Settings settings = Properties.Settings.Default;
+            foreach (string extension in new string[] { settings.WorkspaceFileExtension, settings.EnvironmentFileExtension, settings.AgentFileExtension, settings.FeatureFileExtension })
+            {
+                File.Delete(path + "\\" + name + extension);
+            }
             // erase directory
-            DirectoryInfo pathDirInfo = new DirectoryInfo(path);
+            DirectoryInfo pathDirInfo = new DirectoryInfo(path + "\\" + settings.DataDirectory);
             FileSystemManager.DeleteDirectory(pathDirInfo);
         }
         public void DeleteWorkspaceDataFiles()

@@ -176,6 +176,9 @@ namespace TeamworkDataSetLib.Controls
 			listView.Items.Clear();
 			foreach (AgentDataSet.AgentTableRow agentRow in DataSet.AgentDataSet.AgentTable)
 			{
+				// A deleted agent stays in the table until its deletion is accepted.
+				if (agentRow.RowState == DataRowState.Deleted)
+					continue;
 				ListViewItem item = listView.Items.Add(new AgentListViewItem(DataSet.AgentDataSet, agentRow));
 				item.Checked = !uncheckedAgents.Contains(item.Name);
 			}

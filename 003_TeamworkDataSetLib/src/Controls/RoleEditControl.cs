@@ -359,6 +359,11 @@ namespace TeamworkDataSetLib.Controls
 
                 for (int i = 0; i < DataSet.AgentDataSet.AgentTable.Rows.Count; i++)
                 {
+                    // A deleted agent stays in the table until its deletion is accepted.
+                    if (DataSet.AgentDataSet.AgentTable[i].RowState == System.Data.DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     AgentDataSet.RoleAssociationTableRow RoleAssRow = DataSet.AgentDataSet.RoleAssociationTable.FindByAgentIdRoleId(DataSet.AgentDataSet.AgentTable[i].AgentId, RoleId);
                     if (RoleAssRow == null) // the agent is not in the role
                     {

@@ -263,6 +263,10 @@ namespace TeamworkDataSetLib.Controls
                 int teamId = team.TeamId;
 
                 for (int i = 0; i < DataSet.AgentDataSet.AgentTable.Rows.Count; i++) {
+                    // A deleted agent stays in the table until its deletion is accepted.
+                    if (DataSet.AgentDataSet.AgentTable[i].RowState == DataRowState.Deleted) {
+                        continue;
+                    }
                     int agentId = DataSet.AgentDataSet.AgentTable[i].AgentId;
                     AgentDataSet.TeamAssociationTableRow teamAssociation = DataSet.AgentDataSet.TeamAssociationTable.FindByAgentIdTeamId(agentId, teamId);
                     if (teamAssociation == null) {

@@ -32,9 +32,15 @@ namespace TeamworkDataSetLib.Import
 
             // All lines are read into memory and the readers closed before merging, so no file
             // stays open during row events.
-            OpenAgentReaders(m_DirectoryInfo);
-            PopulateAgentLists();
-            CloseAgentReaders();
+            try
+            {
+                OpenAgentReaders(m_DirectoryInfo);
+                PopulateAgentLists();
+            }
+            finally
+            {
+                CloseAgentReaders();
+            }
 
             ActionDataSetRow next = GetNextAgentRow();
             while (next != null)
@@ -191,10 +197,9 @@ namespace TeamworkDataSetLib.Import
                 {
                     // File names must look like "id_name.log"; a name without a numeric prefix
                     // makes int.Parse throw, and a repeated id makes Add throw.
-                    string[] idAndName = fileList[index].Name.Split(new char[] { '_' });
+                    string[] idAndName = fileList[index].Name.Split(new char[] { '_' }, 2);
                     int id = int.Parse(idAndName[0]);
-                    // Extra underscores split the name further, and only the part after the first
-                    // one is kept.
+                    // Everything after the first underscore is the name, e.g. "3_A_B.log" gives "A_B".
                     string name = idAndName[1].Substring(0, idAndName[1].Length - fileList[index].Extension.Length);
                     m_AgentReaders.Add(id, fileList[index].OpenText());
                     m_AgentNames.Add(id, name);

@@ -40,5 +40,13 @@ namespace Player.Util.RenderItems
         public override void Logic(ToolKit tools, double time)
         {
         }
+
+        public void Dispose()
+        {
+            if (m_Bitmap != null)
+            {
+                m_Bitmap.Dispose();
+            }
+        }
     }
 }

@@ -16,16 +16,23 @@ namespace TeamworkDataSetLib.Export.Basic
   /// </summary>
   public override void WriteDataSet() 
   {
-   // File.CreateText overwrites any existing file at m_Path and writes UTF-8; the file is created
-   // even when the action table has no rows.
-   System.IO.StreamWriter sw = System.IO.File.CreateText(m_Path); 
-   foreach (ActionDataSet.ActionTableRow row in m_DataSet.ActionDataSet.ActionTable)
+   // The file goes into the folder the base constructor made, as ExportMultipleFileTabular
+   // writes it: "C:\out\run1.txt" gives "C:\out\run1\run1.txt". File.CreateText overwrites any
+   // existing file and writes UTF-8; the file is created even when the action table has no rows.
+   System.IO.StreamWriter sw = System.IO.File.CreateText(m_DirectoryInfo.FullName + "\\" + new System.IO.FileInfo(m_Path).Name); 
+   try
    {
-    // Values are joined with tab characters, so one table row gives one line.
-    string final = m_DataSet.Get(row).ToString("\t");
-    sw.WriteLine(final); 
+    foreach (ActionDataSet.ActionTableRow row in m_DataSet.ActionDataSet.ActionTable)
+    {
+     // Values are joined with tab characters, so one table row gives one line.
+     string final = m_DataSet.Get(row).ToString("\t");
+     sw.WriteLine(final); 
+    }
    }
-   sw.Close(); 
+   finally
+   {
+    sw.Close(); 
+   }
   }
  }
 }

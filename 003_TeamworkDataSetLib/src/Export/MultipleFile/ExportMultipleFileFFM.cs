@@ -18,26 +18,32 @@ namespace TeamworkDataSetLib.Export.MultipleFile
 
         public override void WriteDataSet()
         {
-            foreach (FileInfo file in m_MultipleFileList.Files)
+            try
             {
-                m_DataSet.ActionDataSet = new ActionDataSet();
-                m_DataSet.ActionDataSet.ReadXml(file.FullName);
-                foreach (ActionDataSet.ActionTableRow actionTableRow in m_DataSet.ActionDataSet.ActionTable)
+                foreach (FileInfo file in m_MultipleFileList.Files)
                 {
-                    if (m_Agents.ContainsKey(actionTableRow.AgentId) == false)
+                    m_DataSet.ActionDataSet = new ActionDataSet();
+                    m_DataSet.ActionDataSet.ReadXml(file.FullName);
+                    foreach (ActionDataSet.ActionTableRow actionTableRow in m_DataSet.ActionDataSet.ActionTable)
                     {
-                        // The "id_name.log" name matches what ImportFFM expects when reading the
-                        // logs back.
-                        string path = m_DirectoryInfo.FullName + "\\" + actionTableRow.AgentId + "_" + GenerateAgentName(actionTableRow) + ".log";
-                        m_Agents.Add(actionTableRow.AgentId, File.CreateText(path));
+                        if (m_Agents.ContainsKey(actionTableRow.AgentId) == false)
+                        {
+                            // The "id_name.log" name matches what ImportFFM expects when reading the
+                            // logs back.
+                            string path = m_DirectoryInfo.FullName + "\\" + actionTableRow.AgentId + "_" + GenerateAgentName(actionTableRow) + ".log";
+                            m_Agents.Add(actionTableRow.AgentId, File.CreateText(path));
+                        }
+                        m_Agents[actionTableRow.AgentId].WriteLine(GenerateFFMEntry(actionTableRow));
                     }
-                    m_Agents[actionTableRow.AgentId].WriteLine(GenerateFFMEntry(actionTableRow));
                 }
             }
-            IEnumerator<StreamWriter> streamWriters = m_Agents.Values.GetEnumerator();
-            while (streamWriters.MoveNext() == true)
+            finally
             {
-                streamWriters.Current.Close();
+                IEnumerator<StreamWriter> streamWriters = m_Agents.Values.GetEnumerator();
+                while (streamWriters.MoveNext() == true)
+                {
+                    streamWriters.Current.Close();
+                }
             }
         }
 

@@ -17,22 +17,27 @@ namespace TeamworkDataSetLib.Export.MultipleFile
             StreamWriter streamWriter =
                 System.IO.File.CreateText(m_DirectoryInfo + @"\" + fileInfo.Name);
 
-            // Loads one file at a time into a new ActionDataSet and writes its rows tab-separated
-            // in file order.
-            foreach (FileInfo multiFileInfo in m_MultipleFileList.Files)
+            try
             {
-                m_DataSet.ActionDataSet = new ActionDataSet();
-                m_DataSet.ActionDataSet.ReadXml(multiFileInfo.FullName);
-                foreach (ActionDataSet.ActionTableRow actionTableRow
-                         in m_DataSet.ActionDataSet.ActionTable)
+                // Loads one file at a time into a new ActionDataSet and writes its rows tab-separated
+                // in file order.
+                foreach (FileInfo multiFileInfo in m_MultipleFileList.Files)
                 {
-                    string text = m_DataSet.Get(actionTableRow).ToString("\t");
-                    streamWriter.WriteLine(text);
-                    
+                    m_DataSet.ActionDataSet = new ActionDataSet();
+                    m_DataSet.ActionDataSet.ReadXml(multiFileInfo.FullName);
+                    foreach (ActionDataSet.ActionTableRow actionTableRow
+                             in m_DataSet.ActionDataSet.ActionTable)
+                    {
+                        string text = m_DataSet.Get(actionTableRow).ToString("\t");
+                        streamWriter.WriteLine(text);
+                        
+                    }
                 }
             }
-            // Not reached if reading or writing throws, so the writer is then left open.
-            streamWriter.Close();
+            finally
+            {
+                streamWriter.Close();
+            }
         }
     }
 }

@@ -17,32 +17,44 @@ namespace TeamworkDataSetLib.Export.MultipleFile
 
         public override void WriteDataSet()
         {
-            // Files are read one at a time; writers stay open across files so an agent's lines
-            // from all files go to one log in file order.
-            foreach (FileInfo file in m_MultipleFileList.Files)
+            try
             {
-                m_DataSet.ActionDataSet = new ActionDataSet();
-                m_DataSet.ActionDataSet.ReadXml(file.FullName);
-                foreach (ActionDataSet.ActionTableRow actionTableRow in m_DataSet.ActionDataSet.ActionTable)
+                // Files are read one at a time; writers stay open across files so an agent's lines
+                // from all files go to one log in file order.
+                foreach (FileInfo file in m_MultipleFileList.Files)
                 {
-                    if (m_Agents.ContainsKey(actionTableRow.AgentId) == false)
+                    m_DataSet.ActionDataSet = new ActionDataSet();
+                    m_DataSet.ActionDataSet.ReadXml(file.FullName);
+                    foreach (ActionDataSet.ActionTableRow actionTableRow in m_DataSet.ActionDataSet.ActionTable)
                     {
-                        // Every AgentId in the action files must be in the agent table, or
-                        // FindByAgentId returns null and this throws.
-                        string name = m_DataSet.AgentDataSet.AgentTable.FindByAgentId(actionTableRow.AgentId).Name;
-                        // Agents with the same name share one path, so File.CreateText throws for
-                        // the second of them.
-                        string path = m_DirectoryInfo.FullName + "\\" + name + ".log";
-                        m_Agents.Add(actionTableRow.AgentId, File.CreateText(path));
+                        if (m_Agents.ContainsKey(actionTableRow.AgentId) == false)
+                        {
+                            // Every AgentId in the action files must be in the agent table, or
+                            // FindByAgentId returns null and this throws.
+                            string name = m_DataSet.AgentDataSet.AgentTable.FindByAgentId(actionTableRow.AgentId).Name;
+                            string path = m_DirectoryInfo.FullName + "\\" + name + ".log";
+                            // An agent whose name an earlier agent already writes gets its id
+                            // added, e.g. "A_3.log".
+                            foreach (int agentId in m_Agents.Keys)
+                            {
+                                if (m_DataSet.AgentDataSet.AgentTable.FindByAgentId(agentId).Name == name)
+                                {
+                                    path = m_DirectoryInfo.FullName + "\\" + name + "_" + actionTableRow.AgentId + ".log";
+                                }
+                            }
+                            m_Agents.Add(actionTableRow.AgentId, File.CreateText(path));
+                        }
+                        m_Agents[actionTableRow.AgentId].WriteLine(m_DataSet.Get(actionTableRow).ToString("\t"));
                     }
-                    m_Agents[actionTableRow.AgentId].WriteLine(m_DataSet.Get(actionTableRow).ToString("\t"));
                 }
             }
-            // Writers are closed only at the end; an exception before this leaves them open.
-            IEnumerator<StreamWriter> streamWriters = m_Agents.Values.GetEnumerator();
-            while (streamWriters.MoveNext() == true)
+            finally
             {
-                streamWriters.Current.Close();
+                IEnumerator<StreamWriter> streamWriters = m_Agents.Values.GetEnumerator();
+                while (streamWriters.MoveNext() == true)
+                {
+                    streamWriters.Current.Close();
+                }
             }
         }
 
