@@ -118,6 +118,10 @@ public class TeamworkDataSetTests
             string[] a = Enumerable.Range(0, 3).Select(i => 10 * i + "\tMove\ttrue\t" + i + "\t" + 2 * i + "\t8000\tfalse\tfalse\tfalse\ttrue").ToArray();
             Assert.Equal(a, File.ReadAllLines(ws + "/out/0_A.log"));
             Assert.Equal(a, File.ReadAllLines(ws + "/single/0_A.log"));
+            // A deleted agent's actions keep its id, with no name.
+            agents.AgentTable.RemoveAgentTableRow(agents.AgentTable.FindByAgentId(1));
+            new ExportMultipleFileFFM(agents, files, ws + "/deleted.log").WriteDataSet();
+            Assert.Equal(3, File.ReadAllLines(ws + "/deleted/1_.log").Length);
         }
         else if (format == ExportBase.ExportDataFormat.ExportTabular)
         {
@@ -137,6 +141,10 @@ public class TeamworkDataSetTests
             new ExportMultipleFileTabularAgent(agents, files, ws + "/same.txt").WriteDataSet();
             Assert.Equal(File.ReadAllLines(ws + "/out/A.log"), File.ReadAllLines(ws + "/same/A.log"));
             Assert.Equal(3, File.ReadAllLines(ws + "/same/A_1.log").Length);
+            // A deleted agent's actions keep its id, with no name.
+            agents.AgentTable.RemoveAgentTableRow(agents.AgentTable.FindByAgentId(1));
+            new ExportMultipleFileTabularAgent(agents, files, ws + "/deleted.txt").WriteDataSet();
+            Assert.Equal(3, File.ReadAllLines(ws + "/deleted/_1.log").Length);
         }
     }
 

@@ -49,8 +49,10 @@ namespace TeamworkDataSetLib.Export.MultipleFile
 
         private string GenerateAgentName(ActionDataSet.ActionTableRow row)
         {
-            string agentName = m_DataSet.AgentDataSet.AgentTable.FindByAgentId(row.AgentId).Name;
-            return agentName;
+            AgentDataSet.AgentTableRow agent = m_DataSet.AgentDataSet.AgentTable.FindByAgentId(row.AgentId);
+            // A deleted agent's actions keep its id, with no name, as TeamworkDataSet.Get gives
+            // them: "3_.log".
+            return agent == null ? "" : agent.Name;
         }
 
         /// <summary>

@@ -8,11 +8,13 @@ namespace TeamworkDataSetLib.Export.MultipleFile
     public class ExportMultipleFileTabularAgent : ExportMultipleFileList
     {
         private Dictionary<int, StreamWriter> m_Agents;
+        private List<string> m_Names;
 
         public ExportMultipleFileTabularAgent(AgentDataSet agentDataSet, MultipleFileList dataSetFiles, string file)
             : base(agentDataSet, dataSetFiles, file)
         {
             m_Agents = new Dictionary<int, StreamWriter>();
+            m_Names = new List<string>();
         }
 
         public override void WriteDataSet()
@@ -29,19 +31,18 @@ namespace TeamworkDataSetLib.Export.MultipleFile
                     {
                         if (m_Agents.ContainsKey(actionTableRow.AgentId) == false)
                         {
-                            // Every AgentId in the action files must be in the agent table, or
-                            // FindByAgentId returns null and this throws.
-                            string name = m_DataSet.AgentDataSet.AgentTable.FindByAgentId(actionTableRow.AgentId).Name;
+                            // A deleted agent's actions keep its id, with no name, as
+                            // TeamworkDataSet.Get gives them.
+                            AgentDataSet.AgentTableRow agent = m_DataSet.AgentDataSet.AgentTable.FindByAgentId(actionTableRow.AgentId);
+                            string name = agent == null ? "" : agent.Name;
                             string path = m_DirectoryInfo.FullName + "\\" + name + ".log";
-                            // An agent whose name an earlier agent already writes gets its id
-                            // added, e.g. "A_3.log".
-                            foreach (int agentId in m_Agents.Keys)
+                            // A name that is empty or that an earlier agent already writes gets
+                            // the id added, e.g. "A_3.log".
+                            if (name.Length == 0 || m_Names.Contains(name))
                             {
-                                if (m_DataSet.AgentDataSet.AgentTable.FindByAgentId(agentId).Name == name)
-                                {
-                                    path = m_DirectoryInfo.FullName + "\\" + name + "_" + actionTableRow.AgentId + ".log";
-                                }
+                                path = m_DirectoryInfo.FullName + "\\" + name + "_" + actionTableRow.AgentId + ".log";
                             }
+                            m_Names.Add(name);
                             m_Agents.Add(actionTableRow.AgentId, File.CreateText(path));
                         }
                         m_Agents[actionTableRow.AgentId].WriteLine(m_DataSet.Get(actionTableRow).ToString("\t"));
