@@ -1,6 +1,8 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Orientation = TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Original.Orientation;
 using EnvironmentDataSetLib;
@@ -11,7 +13,9 @@ using TeamworkDiscretizationLib.Controls;
 using TeamworkDiscretizationLib.Features;
 using TeamworkDiscretizationLib.Features.Environment;
 using TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Original;
+using TeamworkDiscretizationLib.Features.Team;
 using TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Original;
+using TeamworkDiscretizationLib.Util;
 using WorkspaceDataSetLib;
 using Xunit;
 
@@ -25,14 +29,14 @@ public class DiscretizationTests
             new Identifier(agent), new Identifier(agent), teams, new IdentifierCollection());
     }
 
-    // Agents A (y 0) and B (y 2) of team Red walk along +X, one unit per second, times 0..4.
-    static MultipleFileManager Data(string dir)
+    // Agents A (y 0) and B (y 2) of team Red walk along +X, speed units a step of step seconds, steps 0..4.
+    static MultipleFileManager Data(string dir, double step = 1, double speed = 1)
     {
         TeamworkDataSet ds = new TeamworkDataSet();
         for (int t = 0; t < 5; t++)
         {
-            ds.Add(Row("A", t, t, 0));
-            ds.Add(Row("B", t, t, 2));
+            ds.Add(Row("A", t * step, t * speed, 0));
+            ds.Add(Row("B", t * step, t * speed, 2));
         }
         Directory.CreateDirectory(Path.Combine(dir, "Data"));
         ds.WriteXml(Path.Combine(dir, "ws.agt"), Path.Combine(dir, "Data", "0.xml"));
@@ -75,29 +79,48 @@ public class DiscretizationTests
         Assert.Contains("Position X 3", results.Lines);
         Assert.Contains("Velocity Discrete Low", results.Lines);
         Assert.Equal("6 [A]", control.Controls.Find("textBoxAction", true)[0].Text);
+        // The first action's previous action is itself, so no time passes and no turn is made.
+        control.Process(data.Get(0));
+        Assert.Contains("OrientationVelocity Discrete Idle", results.Lines);
     }
 
     [Fact]
     public void DiscreteExportWritesOneDataLinePerTime()
     {
-        string dir = TempDir();
-        MultipleFileManager data = Data(dir);
-        new TeamworkDiscretization(Path.Combine(dir, "ws.fea"), data, Environment()).ProcessAll(0);
-        WorkspaceDataSet ws = new WorkspaceDataSet();
-        WorkspaceDataSet.SequenceBehaviorTableRow walk = ws.SequenceBehaviorTable.AddSequenceBehaviorTableRow("Walk");
-        WorkspaceDataSet.SequenceTableRow seq = ws.SequenceTable.AddSequenceTableRow(2, 7, data.Get(0).Teams[0].Id, "s", walk);
+        // A machine whose culture writes a decimal comma, with half-second steps.
+        CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+        Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+        try
+        {
+            Assert.InRange(new RandomExt().NextGaussian(), -10, 10);
+            string dir = TempDir();
+            MultipleFileManager data = Data(dir, 0.5);
+            data.DataSet.AgentDataSet.AgentTable[1].Name = "B 2";
+            new TeamworkDiscretization(Path.Combine(dir, "ws.fea"), data, Environment()).ProcessAll(0);
+            WorkspaceDataSet ws = new WorkspaceDataSet();
+            WorkspaceDataSet.SequenceBehaviorTableRow walk = ws.SequenceBehaviorTable.AddSequenceBehaviorTableRow("Walk");
+            WorkspaceDataSet.SequenceTableRow seq = ws.SequenceTable.AddSequenceTableRow(2, 7, data.Get(0).Teams[0].Id, "s", walk);
 
-        new TeamworkDiscretizationLib.Export.Export(Path.Combine(dir, "ws.fea"), ws, data, Path.Combine(dir, "features")).BeginExport();
+            new TeamworkDiscretizationLib.Export.Export(Path.Combine(dir, "ws.fea"), ws, data, Path.Combine(dir, "features")).BeginExport();
 
-        Assert.True(File.Exists(Path.Combine(dir, "features.xml")));
-        Assert.Equal(2, File.ReadAllLines(Path.Combine(dir, "features_info.arff")).SkipWhile(l => l != "@data").Count());
-        string[] arff = File.ReadAllLines(Path.Combine(dir, "features.arff"));
-        List<string> attributes = arff.Where(l => l.StartsWith("@attribute ")).Select(l => l.Split(' ')[1]).ToList();
-        string[][] lines = arff.SkipWhile(l => l != "@data").Skip(1).Select(l => l.Split(',')).ToArray();
-        Assert.Equal(3, lines.Length);
-        int x = attributes.IndexOf("AgentId_" + data.Get(2).Agent.Id + "_Individual_Position_X");
-        Assert.Equal(new[] { "Walk", seq.SequenceId.ToString(), "2" }, lines[1].Take(3));
-        Assert.Equal("2", lines[1][x]);
+            Assert.True(File.Exists(Path.Combine(dir, "features.xml")));
+            Assert.Equal(2, File.ReadAllLines(Path.Combine(dir, "features_info.arff")).SkipWhile(l => l != "@data").Count());
+            string[] arff = File.ReadAllLines(Path.Combine(dir, "features.arff"));
+            Assert.Contains("@attribute Time numeric", arff);
+            Assert.All(arff.Where(l => l.StartsWith("@attribute ")), l => Assert.Equal(3, l.Split(' ').Length));
+            List<string> attributes = arff.Where(l => l.StartsWith("@attribute ")).Select(l => l.Split(' ')[1]).ToList();
+            string[][] lines = arff.SkipWhile(l => l != "@data").Skip(1).Select(l => l.Split(',')).ToArray();
+            Assert.Equal(3, lines.Length);
+            Assert.All(lines, l => Assert.Equal(attributes.Count, l.Length));
+            int x = attributes.IndexOf("AgentId_" + data.Get(2).Agent.Id + "_Individual_Position_X");
+            Assert.Equal(new[] { "Walk", seq.SequenceId.ToString(), "1" }, lines[1].Take(3));
+            Assert.Equal("0.5", lines[0][2]);
+            Assert.Equal("2", lines[1][x]);
+        }
+        finally
+        {
+            Thread.CurrentThread.CurrentCulture = culture;
+        }
     }
 
     [Fact]
@@ -110,6 +133,31 @@ public class DiscretizationTests
         Assert.Equal(270, Orientation.GetOrientation(1, 0), 6);
         Assert.Equal(20, Orientation.GetAngleDistance(-170, 170), 6);
         Assert.Equal(-20, Orientation.GetAngleDistance(170, -170), 6);
+        // A fast turn in the negative direction is as fast as one in the positive direction.
+        Assert.Equal(Velocity.VelocityState.High, Velocity.GetVelocityState(Orientation.GetAngleDistance(90, 170), 10));
+        // A team facing 170 and -170 faces 180 on average.
+        double meanAngle;
+        ActionDataWrapper meanData;
+        TeamFeature.GetMeanInformation(new List<ActionDataSetRow> { Row("A", 0, 0, 0, 170), Row("B", 0, 0, 2, -170) }, out meanAngle, out meanData);
+        Assert.Equal(180, meanAngle, 6);
+    }
+
+    [Fact]
+    public void CurvatureDoesNotDependOnHeadingAndIsUnknownStandingStill()
+    {
+        MultipleFileManager still = Data(TempDir(), 1, 0);
+        Assert.Equal("Unknown", new Curvature(2, 2).Process(still.Get(4), still)["Discrete"].ToString());
+        // The same bend heading east and heading north-east, around its middle point.
+        List<ActionDataSetRow> east = new List<ActionDataSetRow> { Row("A", 0, 0, 0), Row("A", 1, 2, 1), Row("A", 2, 4, 0) };
+        double c = System.Math.Sqrt(0.5);
+        List<ActionDataSetRow> northEast = east.Select(r => Row("A", r.Time, c * (r.X - r.Y), c * (r.X + r.Y))).ToList();
+        List<System.Drawing.PointF> a = Curvature.NormalizeDataPoints(east[1], east);
+        List<System.Drawing.PointF> b = Curvature.NormalizeDataPoints(northEast[1], northEast);
+        for (int i = 0; i < 3; i++)
+        {
+            Assert.Equal(a[i].X, b[i].X, 4);
+            Assert.Equal(a[i].Y, b[i].Y, 4);
+        }
     }
 
     [Fact]

@@ -6,6 +6,7 @@ using System.IO;
 using TeamworkDataSetLib.Hybrid;
 using TeamworkDataSetLib;
 using System.Data;
+using System.Globalization;
 
 namespace TeamworkDiscretizationLib.Export
 {
@@ -92,7 +93,7 @@ namespace TeamworkDiscretizationLib.Export
                 Dictionary<string, string> keyValue = new Dictionary<string, string>();
                 keyValue.Add("Behavior", behaviorTableRow.Name.Replace(" ", ""));
                 keyValue.Add("SequenceId", sequenceTableRow.SequenceId.ToString());
-                keyValue.Add("Time", time.ToString());
+                keyValue.Add("Time", time.ToString(CultureInfo.InvariantCulture));
 
                 foreach (int actionId in actionIds)
                 {
@@ -111,7 +112,8 @@ namespace TeamworkDiscretizationLib.Export
                         // follow its order: Individual 0, Environment 1, Team 2, Hybrid 3.
                         Features.Feature.FeatureTypes ft = (Features.Feature.FeatureTypes)ftt.FeatureTypeId;
                         string columnName = "AgentId_" + arrt.Agent.Id + "_" + ft.ToString() + "_" + featureTableRow.Name + "";
-                        string columnNameWActionId = columnName + "_" + resultTableRow.Key + "";
+                        // Keys can hold agent names; a space would split the ARFF attribute line.
+                        string columnNameWActionId = columnName + "_" + resultTableRow.Key.Replace(" ", "") + "";
                         // If two results produce the same column name for one time, only the first
                         // value is kept and the later ones are logged and dropped.
                         try
@@ -281,8 +283,8 @@ namespace TeamworkDiscretizationLib.Export
                 List<string> values = possibleValues[dataTable.Columns[i].ColumnName];
                 double result = 0.0;
                 // values[0] always exists, because every column is created together with at least
-                // one value.
-                if (!Double.TryParse(values[0], out result))
+                // one value. Numbers are written in the invariant culture, so they are read in it.
+                if (!Double.TryParse(values[0], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out result))
                 {
                     sw.Write("{");
                     for (int j = 0; j < values.Count; j++)

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using TeamworkDiscretizationLib.Properties;
 
@@ -29,8 +30,8 @@ namespace TeamworkDiscretizationLib.Util
         {
             // Next(n) returns an index in [0, n), so every entry can be picked with equal chance.
             int rndNumber = Next(m_GaussianNumbers.Length);
-            // Double.Parse uses the current culture and throws on an entry it cannot read.
-            double number = Double.Parse(m_GaussianNumbers[rndNumber]);
+            // The entries use a decimal point, so they are read in the invariant culture.
+            double number = Double.Parse(m_GaussianNumbers[rndNumber], CultureInfo.InvariantCulture);
             
             return number;
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using Exocortex.Geometry3D;
 using EnvironmentDataSetLib;
 using TeamworkDataSetLib;
@@ -43,7 +44,7 @@ namespace TeamworkDiscretizationLib.Features.Environment
             {
                 string s = environmentDataSet.ObstacleTable.FindByObstacleId(row.ObstacleId).Name;
                 ret.Add(name, new FeatureResult(s));
-                ret.Add(name + "_Distance", new FeatureResult(Vector3.Distance(pt0, pt) + ""));
+                ret.Add(name + "_Distance", new FeatureResult(Vector3.Distance(pt0, pt).ToString(CultureInfo.InvariantCulture)));
             }
             else
             {

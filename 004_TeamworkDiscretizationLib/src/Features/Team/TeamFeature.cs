@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using TeamworkDataSetLib;
 using TeamworkDiscretizationLib.Util;
@@ -9,23 +10,26 @@ namespace TeamworkDiscretizationLib.Features.Team
     public abstract class TeamFeature : Feature
     {
         /// <summary>
-        /// Averages the team's data wrappers and yaw angles. Each yaw is passed through
-        /// NormalizeAngle2 before summing and the mean goes through NormalizeAngle afterwards, so
-        /// the two normalisations are applied in that order.
+        /// Averages the team's data wrappers and yaw angles. The mean yaw is the direction of the
+        /// sum of the yaws' unit vectors, so yaws on either side of 180 average to about 180; it
+        /// goes through NormalizeAngle afterwards.
         /// </summary>
         public static void GetMeanInformation(List<ActionDataSetRow> teamInformation, out double meanAngle, out ActionDataWrapper meanData)
         {
             meanData = new ActionDataWrapper();
             meanAngle = 0;
-            // An empty list leaves both sums at zero and then divides by a count of zero.
+            double sumSin = 0;
+            double sumCos = 0;
+            // An empty list leaves the sums at zero and then divides the data by a count of zero.
             for (int agentIndex = 0; agentIndex < teamInformation.Count; agentIndex++)
             {
                 meanData = meanData + teamInformation[agentIndex].DataWrapper;
-                meanAngle += ActionDataWrapper.NormalizeAngle2(teamInformation[agentIndex].DataWrapper.Yaw);
+                sumSin += Math.Sin(teamInformation[agentIndex].DataWrapper.Yaw * Math.PI / 180.0);
+                sumCos += Math.Cos(teamInformation[agentIndex].DataWrapper.Yaw * Math.PI / 180.0);
             }
 
             meanData /= teamInformation.Count;
-            meanAngle /= teamInformation.Count;
+            meanAngle = Math.Atan2(sumSin, sumCos) * 180.0 / Math.PI;
             meanAngle = ActionDataWrapper.NormalizeAngle(meanAngle);
         }
 

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using TeamworkDataSetLib;
 using Exocortex.Geometry3D;
 using TeamworkDataSetLib.Hybrid;
@@ -34,7 +35,7 @@ namespace TeamworkDiscretizationLib.Features.Hybrid.FeatureFunctions.Original
                 Orientation.OrientationState state;
                 global::TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Original.RelativeOrientation.GetRelativeOrientatation(current, translation, rotation, out angle, out state);
                 results.Add(teamID + "_Discrete", new FeatureResult(state.ToString()));
-                results.Add(teamID + "_Real", new FeatureResult(ActionDataWrapper.NormalizeAngle2(angle) + ""));
+                results.Add(teamID + "_Real", new FeatureResult(ActionDataWrapper.NormalizeAngle2(angle).ToString(CultureInfo.InvariantCulture)));
 
             }
             return results;

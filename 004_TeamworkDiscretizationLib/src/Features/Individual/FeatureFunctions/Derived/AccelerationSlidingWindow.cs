@@ -1,3 +1,4 @@
+using System.Globalization;
 using TeamworkDataSetLib;
 using TeamworkDiscretizationLib.Features.Inidividual;
 using TeamworkDataSetLib.Hybrid;
@@ -32,7 +33,7 @@ namespace TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Derived
 
             FeatureResults results = new FeatureResults();
             results.Add("Discrete", new FeatureResult(state.ToString()));
-            results.Add("Real", new FeatureResult(acceleration + ""));
+            results.Add("Real", new FeatureResult(acceleration.ToString(CultureInfo.InvariantCulture)));
 
             return results;
         }

@@ -1,3 +1,4 @@
+using System.Globalization;
 using TeamworkDataSetLib;
 using TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Original;
 using TeamworkDataSetLib.Hybrid;
@@ -22,7 +23,7 @@ namespace TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Derived
             results.Add("Discrete_4", new FeatureResult(Orientation.GetOrientationState(backValue).ToString()));
             // The raw backward angle is kept next to both discrete forms so thresholds can be
             // revisited later.
-            results.Add("Real_Backward", new FeatureResult(backValue + ""));
+            results.Add("Real_Backward", new FeatureResult(backValue.ToString(CultureInfo.InvariantCulture)));
 
             return results;
         }

@@ -1,3 +1,4 @@
+using System.Globalization;
 using TeamworkDataSetLib;
 using TeamworkDiscretizationLib.Features.Inidividual;
 using TeamworkDataSetLib.Hybrid;
@@ -23,7 +24,7 @@ namespace TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Derived
             Velocity.VelocityState state = Velocity.GetVelocityState(deltaVelocity, m_Threshold);
 
             results.Add("Discrete", new FeatureResult(state.ToString()));
-            results.Add("Real", new FeatureResult(deltaVelocity + ""));
+            results.Add("Real", new FeatureResult(deltaVelocity.ToString(CultureInfo.InvariantCulture)));
             return results;
         }
     }

@@ -1,3 +1,4 @@
+using System.Globalization;
 using TeamworkDataSetLib;
 using TeamworkDiscretizationLib.Features.Inidividual;
 using TeamworkDataSetLib.Hybrid;
@@ -49,7 +50,7 @@ namespace TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Origina
             AccelerationState state = GetAccelerationState(current.Acceleration);
             FeatureResults results = new FeatureResults();
             results.Add("Discrete", new FeatureResult(state + ""));
-            results.Add("Real", new FeatureResult(current.Acceleration + ""));
+            results.Add("Real", new FeatureResult(current.Acceleration.ToString(CultureInfo.InvariantCulture)));
             return results;
         }
     }

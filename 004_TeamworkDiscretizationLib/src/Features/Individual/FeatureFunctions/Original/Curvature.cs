@@ -7,6 +7,7 @@ using TeamworkDataSetLib.Hybrid;
 using TeamworkDiscretizationLib.Features.Inidividual;
 using Mapack;
 using System.Drawing;
+using System.Globalization;
 
 namespace TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Original
 {
@@ -77,8 +78,8 @@ namespace TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Origina
 
             FeatureResults results = new FeatureResults();
             results.Add("Discrete", new FeatureResult(state.ToString()));
-            results.Add("Real", new FeatureResult(curvature + ""));
-            results.Add("Real_SSE", new FeatureResult(error + ""));
+            results.Add("Real", new FeatureResult(curvature.ToString(CultureInfo.InvariantCulture)));
+            results.Add("Real_SSE", new FeatureResult(error.ToString(CultureInfo.InvariantCulture)));
             return results;
         }
 
@@ -142,10 +143,11 @@ namespace TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Origina
                 }
             }
 
-            // A NaN from a degenerate fit is replaced by 0, but the success flag is left as it
-            // was.
+            // A NaN from a degenerate fit, such as a window where the agent stands still, is
+            // reported as 0 and as a failed fit.
             if (double.IsNaN(curvature))
             {
+                isSuccessful = false;
                 curvature = 0;
                 error = 0;
             }
@@ -169,10 +171,17 @@ namespace TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Origina
             double orientation = Math.Atan2(dataPoints[0].Y - dataPoints[dataPoints.Count - 1].Y, dataPoints[0].X - dataPoints[dataPoints.Count - 1].X);
 
             //Scale Parameter
-            double minX;
-            double maxX;
-            Feature.GetMinMax(dataPoints, out minX, out maxX);
-            // When every point has the same X, this divides by zero and gives an infinite scale.
+            // The extent along the turned chord, so the scale does not depend on the heading.
+            double minX = Double.MaxValue;
+            double maxX = Double.MinValue;
+            for (int i = 0; i < dataPoints.Count; i++)
+            {
+                double xRotated;
+                double yRotated;
+                Feature.Rotate(dataPoints[i].X, dataPoints[i].Y, orientation, out xRotated, out yRotated);
+                minX = Math.Min(minX, xRotated);
+                maxX = Math.Max(maxX, xRotated);
+            }
             double scale = 1.0 / (maxX - minX);
 
             //Transform every point

@@ -1,3 +1,4 @@
+using System.Globalization;
 using TeamworkDataSetLib;
 using TeamworkDiscretizationLib.Features.Inidividual;
 using TeamworkDataSetLib.Hybrid;
@@ -29,7 +30,7 @@ namespace TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Origina
             double orientation = GetOrientation(previous, current);
             FeatureResults results = new FeatureResults();
             results.Add("Discrete", new FeatureResult(GetOrientationState(orientation).ToString()));
-            results.Add("Real", new FeatureResult(orientation + ""));
+            results.Add("Real", new FeatureResult(orientation.ToString(CultureInfo.InvariantCulture)));
             return results;
         }
 

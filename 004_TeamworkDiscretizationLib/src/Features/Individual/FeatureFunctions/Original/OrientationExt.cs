@@ -1,3 +1,4 @@
+using System.Globalization;
 using TeamworkDataSetLib;
 using TeamworkDiscretizationLib.Features.Inidividual;
 using TeamworkDataSetLib.Hybrid;
@@ -18,7 +19,7 @@ namespace TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Origina
             FeatureResults results = new FeatureResults();
             results.Add("Discrete_8", new FeatureResult(discrete1.ToString()));
             results.Add("Discrete_4", new FeatureResult(discrete2.ToString()));
-            results.Add("Real", new FeatureResult(current.Yaw + ""));
+            results.Add("Real", new FeatureResult(current.Yaw.ToString(CultureInfo.InvariantCulture)));
             return results;
         }
 

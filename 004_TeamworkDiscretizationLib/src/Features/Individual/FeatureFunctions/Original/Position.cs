@@ -1,3 +1,4 @@
+using System.Globalization;
 using TeamworkDataSetLib;
 using TeamworkDiscretizationLib.Features.Inidividual;
 using TeamworkDataSetLib.Hybrid;
@@ -12,9 +13,9 @@ namespace TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Origina
         public override FeatureResults Process(ActionDataSetRow current, MultipleFileManager actionDataSet)
         {
             FeatureResults results = new FeatureResults();
-            results.Add("X", new FeatureResult(current.X + ""));
-            results.Add("Y", new FeatureResult(current.Y + ""));
-            results.Add("Z", new FeatureResult(current.Z + ""));
+            results.Add("X", new FeatureResult(current.X.ToString(CultureInfo.InvariantCulture)));
+            results.Add("Y", new FeatureResult(current.Y.ToString(CultureInfo.InvariantCulture)));
+            results.Add("Z", new FeatureResult(current.Z.ToString(CultureInfo.InvariantCulture)));
             return results;
         }
     }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using TeamworkDataSetLib;
 using TeamworkDataSetLib.Hybrid;
 using TeamworkDiscretizationLib.Features.Inidividual;
@@ -27,7 +28,7 @@ namespace TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Origina
             TurningState state = GetTurningState(turningGradient, m_Threshold);
             FeatureResults results = new FeatureResults();
             results.Add("Discrete", new FeatureResult(state + ""));
-            results.Add("Real", new FeatureResult(turningGradient + ""));
+            results.Add("Real", new FeatureResult(turningGradient.ToString(CultureInfo.InvariantCulture)));
             return results;
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using TeamworkDataSetLib;
 using TeamworkDataSetLib.Hybrid;
 using TeamworkDiscretizationLib.Features.Inidividual;
@@ -21,8 +22,8 @@ namespace TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Origina
         }
 
         /// <summary>
-        /// Exactly 0 is Idle, and anything up to and including the threshold is Low, so negative
-        /// values also count as Low. With threshold 2: 0 gives Idle, 2 gives Low, 2.1 gives High.
+        /// Exactly 0 is Idle, and a size up to and including the threshold is Low, so a negative
+        /// value counts by its size. With threshold 2: 0 gives Idle, -2 gives Low, 2.1 gives High.
         /// </summary>
         public static VelocityState GetVelocityState(double v, double threshold)
         {
@@ -31,7 +32,7 @@ namespace TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Origina
             {
                 state = VelocityState.Idle;
             }
-            else if (v <= threshold)
+            else if (Math.Abs(v) <= threshold)
             {
                 state = VelocityState.Low;
             }
@@ -68,7 +69,7 @@ namespace TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Origina
             VelocityState state = GetVelocityState(current.Velocity, m_Threshold);
             FeatureResults results = new FeatureResults();
             results.Add("Discrete", new FeatureResult(state + ""));
-            results.Add("Real", new FeatureResult(current.Velocity + ""));
+            results.Add("Real", new FeatureResult(current.Velocity.ToString(CultureInfo.InvariantCulture)));
             return results;
         }
     }
@@ -85,15 +86,14 @@ namespace TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Origina
         }
 
         /// <summary>
-        /// Unlike Turning.GetTurningGradient, there is no dt == 0 guard here, so equal timestamps
-        /// give infinity or NaN.
+        /// As in Turning.GetTurningGradient, a dt of 0 gives 0, so equal timestamps read as Idle.
         /// </summary>
         public static double GetOrientationGradient(ActionDataSetRow current, MultipleFileManager actionDataSet)
         {
             ActionDataSetRow prevState = actionDataSet.Get(current.ActionIdPrevious);
             double dt = current.Time - prevState.Time;
             double da = Orientation.GetAngleDistance(current.Yaw, prevState.Yaw);
-            double turningGradient = da / dt;
+            double turningGradient = Turning.GetTurningGradient(da, dt);
             return turningGradient;
         }
 
@@ -103,7 +103,7 @@ namespace TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Origina
             VelocityState state = GetVelocityState(turningGradient, m_Threshold);
             FeatureResults results = new FeatureResults();
             results.Add("Discrete", new FeatureResult(state + ""));
-            results.Add("Real", new FeatureResult(turningGradient + ""));
+            results.Add("Real", new FeatureResult(turningGradient.ToString(CultureInfo.InvariantCulture)));
             return results;
         }
     }

@@ -1,3 +1,4 @@
+using System.Globalization;
 using TeamworkDataSetLib;
 using TeamworkDataSetLib.Hybrid;
 using TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Original;
@@ -26,7 +27,7 @@ namespace TeamworkDiscretizationLib.Features.Inidividual.FeatureFunctions.Derive
 
             FeatureResults results = new FeatureResults();
             results.Add("Discrete", new FeatureResult(state + ""));
-            results.Add("Real", new FeatureResult(turningGradient + ""));
+            results.Add("Real", new FeatureResult(turningGradient.ToString(CultureInfo.InvariantCulture)));
             return results;
         }
 

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using TeamworkDataSetLib;
 using TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Original;
 using TeamworkDataSetLib.Hybrid;
@@ -33,7 +34,7 @@ namespace TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Derived
                 double acceleration = Acceleration.GetMeanAcceleration(prevVelocity, currentVelocity, dt);
                 // No threshold is passed here; the classification uses Acceleration's own rule.
                 results.Add(teamId + "", new FeatureResult(Acceleration.GetAccelerationState(acceleration) + ""));
-                results.Add(teamId + "_Real", new FeatureResult(acceleration + ""));
+                results.Add(teamId + "_Real", new FeatureResult(acceleration.ToString(CultureInfo.InvariantCulture)));
             }
             return results;
         }

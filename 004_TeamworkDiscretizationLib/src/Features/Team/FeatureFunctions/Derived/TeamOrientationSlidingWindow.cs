@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using TeamworkDataSetLib;
 using Exocortex.Geometry3D;
 using TeamworkDataSetLib.Hybrid;
@@ -32,7 +33,7 @@ namespace TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Derived
 
                 results.Add(teamID + "_8", new FeatureResult(discrete2.ToString()));
                 results.Add(teamID + "_4", new FeatureResult(discrete1.ToString()));
-                results.Add(teamID + "_Real", new FeatureResult(ActionDataWrapper.NormalizeAngle2(orientation) + ""));
+                results.Add(teamID + "_Real", new FeatureResult(ActionDataWrapper.NormalizeAngle2(orientation).ToString(CultureInfo.InvariantCulture)));
             }
             return results;
         }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using TeamworkDataSetLib;
 using TeamworkDataSetLib.Hybrid;
 using TeamworkDiscretizationLib.Features.Inidividual.FeatureFunctions.Derived;
@@ -40,7 +41,7 @@ namespace TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Derived
 
                 Turning.TurningState state = Turning.GetTurningState(gradient, m_Threshold);
                 results.Add(teamID + "", new FeatureResult(state.ToString() + ""));
-                results.Add(teamID + "_Real", new FeatureResult(gradient + ""));
+                results.Add(teamID + "_Real", new FeatureResult(gradient.ToString(CultureInfo.InvariantCulture)));
             }
             return results;
         }

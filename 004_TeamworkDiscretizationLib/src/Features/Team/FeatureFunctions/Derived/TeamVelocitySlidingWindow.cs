@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using TeamworkDataSetLib;
 using TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Original;
 using TeamworkDataSetLib.Hybrid;
@@ -23,7 +24,7 @@ namespace TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Derived
                 double velocity = GetVelocity(previousTeamRow, teamRow);
                 Velocity.VelocityState state = Velocity.GetVelocityState(velocity, m_Threshold);
                 results.Add(teamID + "", new FeatureResult(state.ToString()));
-                results.Add(teamID + "_Real", new FeatureResult(velocity + ""));
+                results.Add(teamID + "_Real", new FeatureResult(velocity.ToString(CultureInfo.InvariantCulture)));
             }
             return results;
         }

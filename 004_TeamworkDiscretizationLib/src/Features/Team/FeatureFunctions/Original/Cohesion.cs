@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using TeamworkDataSetLib;
 using TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Original;
 using Mapack;
@@ -89,7 +90,7 @@ namespace TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Original
                 state = CohesionState.Separated;
             }
             results.Add(teamId + "", new FeatureResult(state.ToString()));
-            results.Add(teamId + "_Real", new FeatureResult(current + ""));
+            results.Add(teamId + "_Real", new FeatureResult(current.ToString(CultureInfo.InvariantCulture)));
         }
 
         /// <summary>
@@ -132,7 +133,7 @@ namespace TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Original
                 }
             }
             results.Add(teamId + "_Gradient", new FeatureResult(state.ToString()));
-            results.Add(teamId + "_Gradient_Real", new FeatureResult(difference + ""));
+            results.Add(teamId + "_Gradient_Real", new FeatureResult(difference.ToString(CultureInfo.InvariantCulture)));
         }
 
         private void CohesionDirection(FeatureResults results, double angle, int teamId)
@@ -159,7 +160,7 @@ namespace TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Original
             }
             results.Add(teamId + "_Direction", new FeatureResult(state.ToString()));
             // The real direction is reported as the normalised angle shifted down by 180.
-            results.Add(teamId + "_Direction_Real", new FeatureResult((ActionDataWrapper.NormalizeAngle(angle) - 180) + ""));
+            results.Add(teamId + "_Direction_Real", new FeatureResult((ActionDataWrapper.NormalizeAngle(angle) - 180).ToString(CultureInfo.InvariantCulture)));
         }
 
         /// <summary>

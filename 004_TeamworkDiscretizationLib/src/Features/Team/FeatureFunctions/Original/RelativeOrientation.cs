@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using TeamworkDataSetLib;
 using TeamworkDataSetLib.Hybrid;
 using Exocortex.Geometry3D;
@@ -37,7 +38,7 @@ namespace TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Original
                     results.Add(teamID + "_" + row.Agent.Id + "_" + row.Agent.Name, new FeatureResult(state.ToString()));
                     // Adding 180, normalizing, then subtracting 180 moves the angle into a range
                     // centred on zero, so for example 270 is reported as -90.
-                    results.Add(teamID + "_" + row.Agent.Id + "_" + row.Agent.Name + "_Real", new FeatureResult(ActionDataWrapper.NormalizeAngle(angle + 180) - 180 + ""));
+                    results.Add(teamID + "_" + row.Agent.Id + "_" + row.Agent.Name + "_Real", new FeatureResult((ActionDataWrapper.NormalizeAngle(angle + 180) - 180).ToString(CultureInfo.InvariantCulture)));
                 }
             }
             return results;

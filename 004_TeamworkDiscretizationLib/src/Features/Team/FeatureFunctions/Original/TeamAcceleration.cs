@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using TeamworkDataSetLib;
 using TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Original;
 using TeamworkDataSetLib.Hybrid;
@@ -21,7 +22,7 @@ namespace TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Original
                 GetMeanInformation(teamInfo, out mag, out avgDir);
                 // Acceleration states use no threshold argument, unlike velocity and turning.
                 results.Add(key + "", new FeatureResult(Acceleration.GetAccelerationState(avgDir.Acceleration).ToString() + ""));
-                results.Add(key + "_Real", new FeatureResult(avgDir.Acceleration + ""));
+                results.Add(key + "_Real", new FeatureResult(avgDir.Acceleration.ToString(CultureInfo.InvariantCulture)));
             }
 
             return results;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using TeamworkDataSetLib;
 using TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Original;
 using TeamworkDataSetLib.Hybrid;
@@ -24,7 +25,7 @@ namespace TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Original
                 Orientation.OrientationState dir4 = Orientation.GetOrientationState(mag);
                 results.Add(key + "_8", new FeatureResult(dir8.ToString()));
                 results.Add(key + "_4", new FeatureResult(dir4.ToString()));
-                results.Add(key + "_Real", new FeatureResult(ActionDataWrapper.NormalizeAngle2(mag) + ""));
+                results.Add(key + "_Real", new FeatureResult(ActionDataWrapper.NormalizeAngle2(mag).ToString(CultureInfo.InvariantCulture)));
             }
 
             return results;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using TeamworkDataSetLib;
 using TeamworkDataSetLib.Hybrid;
 using TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Original;
@@ -23,11 +24,11 @@ namespace TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Original
             foreach (var teamID in teamInformation.Keys)
             {
                 double meanOrientationGradient = GetMeanOrientationGradient(teamInformation[teamID], actionDataSet);
-                // Uses the velocity states, so a mean of exactly 0 is Idle. Any negative mean is
-                // Low, because only v <= threshold is tested.
+                // Uses the velocity states, so a mean of exactly 0 is Idle and a negative mean is
+                // classed by its size.
                 Velocity.VelocityState state = Velocity.GetVelocityState(meanOrientationGradient, m_Threshold);
                 results.Add(teamID + "", new FeatureResult(state + ""));
-                results.Add(teamID + "_Real", new FeatureResult(meanOrientationGradient + ""));
+                results.Add(teamID + "_Real", new FeatureResult(meanOrientationGradient.ToString(CultureInfo.InvariantCulture)));
             }
             return results;
         }

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using TeamworkDataSetLib;
 using TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Original;
 using TeamworkDataSetLib.Hybrid;
@@ -20,7 +21,7 @@ namespace TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Original
                 // The mean turning is classed against the threshold passed to the constructor.
                 Turning.TurningState ts = Turning.GetTurningState(turning, m_Threshold);
                 results.Add(key + "", new FeatureResult(ts + ""));
-                results.Add(key + "_Real", new FeatureResult(turning + ""));
+                results.Add(key + "_Real", new FeatureResult(turning.ToString(CultureInfo.InvariantCulture)));
             }
 
             return results;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using TeamworkDataSetLib;
 using TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Original;
 using TeamworkDataSetLib.Hybrid;
@@ -25,7 +26,7 @@ namespace TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Original
                 // Team velocity comes from the mean of the team's rows; the "_Real" entry carries
                 // the raw mean velocity alongside the state discretised against the threshold.
                 results.Add(key + "", new FeatureResult(Velocity.GetVelocityState(avgDir.Velocity, m_Threshold).ToString() + ""));
-                results.Add(key + "_Real", new FeatureResult(avgDir.Velocity + ""));
+                results.Add(key + "_Real", new FeatureResult(avgDir.Velocity.ToString(CultureInfo.InvariantCulture)));
             }
 
             return results;
