@@ -75,15 +75,27 @@ public class TeamworkDataSetTests
     public void ImportFFMMergesLogsByTimeAndCollapsesRepeatedLines()
     {
         string ws = NewDir();
-        File.WriteAllLines(ws + "/0_A.log", new[] { "0\tMove\tA\t1\t1\t100", "20\tMove\tA\t1\t1\t90", "40\tMove\tA\t3\t1\t80" });
+        File.WriteAllLines(ws + "/0_A.log", new[] { "0\tMove\tA\t1\t1\t100", "20\tMove\tA\t1\t1\t90", "40\tMove\tA\t3.5\t1\t80" });
         File.WriteAllLines(ws + "/1_B_C.log", new[] { "10\tMove\tB\t0\t0\t100", "30\tSandbag\tB\t0\t0\t60" });
-        TeamworkDataSet ds = Import(new ImportFFM(ws + "/0_A.log"), ws).Merge();
+        // On a machine whose culture writes a decimal comma.
+        System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+        System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+        TeamworkDataSet ds;
+        try
+        {
+            ds = Import(new ImportFFM(ws + "/0_A.log"), ws).Merge();
+        }
+        finally
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+        }
         List<ActionDataSetRow> rows = Table(ds).Select(ds.Get).ToList();
         Assert.Equal(new double[] { 0, 10, 30, 40 }, rows.Select(r => r.Time));
         Assert.Equal(new[] { "0_A", "1_B_C", "1_B_C", "0_A" }, rows.Select(r => r.Agent.Name));
         // A's rows lie in different files and stay linked.
         Assert.Equal(3, rows[0].ActionIdNext);
         Assert.Equal(0, rows[3].ActionIdPrevious);
+        Assert.Equal(3.5, rows[3].X);
     }
 
     [Theory]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 
 namespace TeamworkDataSetLib.Import
@@ -118,8 +119,9 @@ namespace TeamworkDataSetLib.Import
         }
 
         /// <summary>
-        /// Splits one tab-separated line; a field that does not parse as a number becomes 0, but
-        /// fewer than six fields throws.
+        /// Splits one tab-separated line; numbers are read with a decimal point whatever the
+        /// machine's culture, a field that does not parse as a number becomes 0, but fewer than
+        /// six fields throws.
         /// </summary>
         private ActionDataSetRow Parse(int id, string line)
         {
@@ -138,16 +140,16 @@ namespace TeamworkDataSetLib.Import
             string[] parsed = line.Split(delimeters);
 
             double time;
-            double.TryParse(parsed[0], out time);
+            double.TryParse(parsed[0], NumberStyles.Float, CultureInfo.InvariantCulture, out time);
 
             string actionType = parsed[1];
             string objectId = parsed[2];
 
             double x;
-            double.TryParse(parsed[3], out x);
+            double.TryParse(parsed[3], NumberStyles.Float, CultureInfo.InvariantCulture, out x);
 
             double y;
-            double.TryParse(parsed[4], out y);
+            double.TryParse(parsed[4], NumberStyles.Float, CultureInfo.InvariantCulture, out y);
 
             // Z is not taken from the line and is always 0.
             double z = 0;
@@ -156,7 +158,7 @@ namespace TeamworkDataSetLib.Import
             double unknownEnergy;
             // The sixth field is kept only as text in the description, "Energy: " followed by the
             // value.
-            double.TryParse(parsed[5], out unknownEnergy);
+            double.TryParse(parsed[5], NumberStyles.Float, CultureInfo.InvariantCulture, out unknownEnergy);
 
             IdentifierCollection role = new IdentifierCollection();
             role.Add(new Identifier(m_AgentNames[id]));
