@@ -49,10 +49,9 @@ namespace TeamworkDataSetLib.Export.MultipleFile
 
         private string GenerateAgentName(ActionDataSet.ActionTableRow row)
         {
-            AgentDataSet.AgentTableRow agent = m_DataSet.AgentDataSet.AgentTable.FindByAgentId(row.AgentId);
-            // A deleted agent's actions keep its id, with no name, as TeamworkDataSet.Get gives
-            // them: "3_.log".
-            return agent == null ? "" : agent.Name;
+            // A deleted agent's actions keep its id, with no name: "3_.log".
+            string agentName = m_DataSet.Get(row).Agent.Name;
+            return agentName;
         }
 
         /// <summary>

@@ -31,10 +31,8 @@ namespace TeamworkDataSetLib.Export.MultipleFile
                     {
                         if (m_Agents.ContainsKey(actionTableRow.AgentId) == false)
                         {
-                            // A deleted agent's actions keep its id, with no name, as
-                            // TeamworkDataSet.Get gives them.
-                            AgentDataSet.AgentTableRow agent = m_DataSet.AgentDataSet.AgentTable.FindByAgentId(actionTableRow.AgentId);
-                            string name = agent == null ? "" : agent.Name;
+                            // A deleted agent's actions keep its id, with no name.
+                            string name = m_DataSet.Get(actionTableRow).Agent.Name;
                             string path = m_DirectoryInfo.FullName + "\\" + name + ".log";
                             // A name that is empty or that an earlier agent already writes gets
                             // the id added, e.g. "A_3.log".
