@@ -14,7 +14,7 @@ public class WarfareDataSetTests
         File.Delete(path);
         EventTableAdapter adapter = new EventTableAdapter();
         adapter.Connection = new OdbcConnection("Driver=SQLite3;Database=" + path);
-        string script = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../005_WarfareDatasetLib/src/Event.sql"));
+        string script = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../WarfareDatasetLib/src/Event.sql"));
         adapter.Connection.Open();
         new OdbcCommand(script, adapter.Connection).ExecuteNonQuery();
         adapter.Connection.Close();
