@@ -12,7 +12,7 @@ namespace GeneralControlLib.Forms
     /// </summary>
     public class FormSplashScreen : Form
     {
-        public delegate void SpalshScreenLoader();
+        public delegate void SplashScreenLoader();
 
         #region Fields...
         private Label labelMessage;
@@ -40,7 +40,7 @@ namespace GeneralControlLib.Forms
             timerCheck.Tick += new EventHandler(timerCheck_Tick);
         }
 
-        public static void ShowSplash(Form owner, int checkInterval, SpalshScreenLoader loader)
+        public static void ShowSplash(Form owner, int checkInterval, SplashScreenLoader loader)
         {
             ShowSplash(owner, checkInterval, loader, "Loading...");
         }
@@ -50,7 +50,7 @@ namespace GeneralControlLib.Forms
         /// checkInterval milliseconds the splash looks whether the loader has ended and then
         /// closes. An exception of the loader is shown to the user in a message box over the owner.
         /// </summary>
-        public static void ShowSplash(Form owner, int checkInterval, SpalshScreenLoader loader, string message)
+        public static void ShowSplash(Form owner, int checkInterval, SplashScreenLoader loader, string message)
         {
             using (FormSplashScreen splash = new FormSplashScreen(message))
             {

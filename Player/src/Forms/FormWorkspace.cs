@@ -460,7 +460,7 @@ namespace Player.Forms
             // receives the ImportData method to run.
             m_WorkspaceManager.SetImportDataParameters(importDataPath, format);
 
-            GeneralControlLib.Forms.FormSplashScreen.ShowSplash(this, 100, new GeneralControlLib.Forms.FormSplashScreen.SpalshScreenLoader(m_WorkspaceManager.ImportData));
+            GeneralControlLib.Forms.FormSplashScreen.ShowSplash(this, 100, new GeneralControlLib.Forms.FormSplashScreen.SplashScreenLoader(m_WorkspaceManager.ImportData));
         }
 
         public void ExportData(string exportDataPath, ExportBase.ExportDataFormat format)
@@ -469,7 +469,7 @@ namespace Player.Forms
             // receives the ExportData method to run.
             m_WorkspaceManager.SetExportDataParameters(exportDataPath, format);
 
-            GeneralControlLib.Forms.FormSplashScreen.ShowSplash(this, 100, new GeneralControlLib.Forms.FormSplashScreen.SpalshScreenLoader(m_WorkspaceManager.ExportData));
+            GeneralControlLib.Forms.FormSplashScreen.ShowSplash(this, 100, new GeneralControlLib.Forms.FormSplashScreen.SplashScreenLoader(m_WorkspaceManager.ExportData));
         }
 
         void m_WorkspaceManager_OnImportOk(bool success)

@@ -726,7 +726,7 @@ namespace Player.UserControls
             {
                 // Features are written to a "features" folder under the workspace path.
                 TeamworkDiscretizationLib.Export.Export export = new TeamworkDiscretizationLib.Export.Export(m_WorkspaceManager.FeatureDataSetFile, m_WorkspaceManager.WorkspaceDataSet, m_WorkspaceManager.DataManager, m_WorkspaceManager.Path + "\\features");
-                FormSplashScreen.ShowSplash(ParentForm, 100, new FormSplashScreen.SpalshScreenLoader(export.BeginExport), "Exporting sequences.");
+                FormSplashScreen.ShowSplash(ParentForm, 100, new FormSplashScreen.SplashScreenLoader(export.BeginExport), "Exporting sequences.");
             }
         }
 
@@ -737,7 +737,7 @@ namespace Player.UserControls
         private void saveFileDialog1_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
         {
             ExportSequences exporter = new ExportSequences(saveFileDialog1.FileName, m_WorkspaceManager);
-            FormSplashScreen.ShowSplash(ParentForm, 100, new FormSplashScreen.SpalshScreenLoader(exporter.Export));
+            FormSplashScreen.ShowSplash(ParentForm, 100, new FormSplashScreen.SplashScreenLoader(exporter.Export));
         }
     }
 }
