@@ -219,11 +219,11 @@ namespace WarfareDatasetLib.MoutDataSetTableAdapters {
             }
             if ((Original_dTime.HasValue == true)) {
                 this.Adapter.DeleteCommand.Parameters[5].Value = ((object)(0));
-                // The double-cast double is redundant but harmless. The value is stored boxed as a
+                // The value is stored boxed as a
                 // double, so the comparison in the database is exact. A value that has gone
                 // through rounding or a float conversion may then fail to match, and the delete
                 // returns 0.
-                this.Adapter.DeleteCommand.Parameters[6].Value = ((double)(((double)(Original_dTime.Value))));
+                this.Adapter.DeleteCommand.Parameters[6].Value = ((double)(Original_dTime.Value));
             }
             else {
                 this.Adapter.DeleteCommand.Parameters[5].Value = ((object)(1));
@@ -455,7 +455,7 @@ namespace WarfareDatasetLib.MoutDataSetTableAdapters {
             }
             if ((Original_Distance.HasValue == true)) {
                 this.Adapter.DeleteCommand.Parameters[63].Value = ((object)(0));
-                this.Adapter.DeleteCommand.Parameters[64].Value = ((double)(((double)(Original_Distance.Value))));
+                this.Adapter.DeleteCommand.Parameters[64].Value = ((double)(Original_Distance.Value));
             }
             else {
                 this.Adapter.DeleteCommand.Parameters[63].Value = ((object)(1));
@@ -463,7 +463,7 @@ namespace WarfareDatasetLib.MoutDataSetTableAdapters {
             }
             if ((Original_BatteryVoltage.HasValue == true)) {
                 this.Adapter.DeleteCommand.Parameters[65].Value = ((object)(0));
-                this.Adapter.DeleteCommand.Parameters[66].Value = ((double)(((double)(Original_BatteryVoltage.Value))));
+                this.Adapter.DeleteCommand.Parameters[66].Value = ((double)(Original_BatteryVoltage.Value));
             }
             else {
                 this.Adapter.DeleteCommand.Parameters[65].Value = ((object)(1));
@@ -471,7 +471,7 @@ namespace WarfareDatasetLib.MoutDataSetTableAdapters {
             }
             if ((Original_FuelLevel.HasValue == true)) {
                 this.Adapter.DeleteCommand.Parameters[67].Value = ((object)(0));
-                this.Adapter.DeleteCommand.Parameters[68].Value = ((double)(((double)(Original_FuelLevel.Value))));
+                this.Adapter.DeleteCommand.Parameters[68].Value = ((double)(Original_FuelLevel.Value));
             }
             else {
                 this.Adapter.DeleteCommand.Parameters[67].Value = ((object)(1));
@@ -519,7 +519,7 @@ namespace WarfareDatasetLib.MoutDataSetTableAdapters {
             }
             if ((Original_TurnRate.HasValue == true)) {
                 this.Adapter.DeleteCommand.Parameters[79].Value = ((object)(0));
-                this.Adapter.DeleteCommand.Parameters[80].Value = ((double)(((double)(Original_TurnRate.Value))));
+                this.Adapter.DeleteCommand.Parameters[80].Value = ((double)(Original_TurnRate.Value));
             }
             else {
                 this.Adapter.DeleteCommand.Parameters[79].Value = ((object)(1));
@@ -527,7 +527,7 @@ namespace WarfareDatasetLib.MoutDataSetTableAdapters {
             }
             if ((Original_OwnHeading.HasValue == true)) {
                 this.Adapter.DeleteCommand.Parameters[81].Value = ((object)(0));
-                this.Adapter.DeleteCommand.Parameters[82].Value = ((double)(((double)(Original_OwnHeading.Value))));
+                this.Adapter.DeleteCommand.Parameters[82].Value = ((double)(Original_OwnHeading.Value));
             }
             else {
                 this.Adapter.DeleteCommand.Parameters[81].Value = ((object)(1));
@@ -535,7 +535,7 @@ namespace WarfareDatasetLib.MoutDataSetTableAdapters {
             }
             if ((Original_EngineSpeed.HasValue == true)) {
                 this.Adapter.DeleteCommand.Parameters[83].Value = ((object)(0));
-                this.Adapter.DeleteCommand.Parameters[84].Value = ((double)(((double)(Original_EngineSpeed.Value))));
+                this.Adapter.DeleteCommand.Parameters[84].Value = ((double)(Original_EngineSpeed.Value));
             }
             else {
                 this.Adapter.DeleteCommand.Parameters[83].Value = ((object)(1));
@@ -543,7 +543,7 @@ namespace WarfareDatasetLib.MoutDataSetTableAdapters {
             }
             if ((Original_VehicleSpeed.HasValue == true)) {
                 this.Adapter.DeleteCommand.Parameters[85].Value = ((object)(0));
-                this.Adapter.DeleteCommand.Parameters[86].Value = ((double)(((double)(Original_VehicleSpeed.Value))));
+                this.Adapter.DeleteCommand.Parameters[86].Value = ((double)(Original_VehicleSpeed.Value));
             }
             else {
                 this.Adapter.DeleteCommand.Parameters[85].Value = ((object)(1));
@@ -551,7 +551,7 @@ namespace WarfareDatasetLib.MoutDataSetTableAdapters {
             }
             if ((Original_Azimuth.HasValue == true)) {
                 this.Adapter.DeleteCommand.Parameters[87].Value = ((object)(0));
-                this.Adapter.DeleteCommand.Parameters[88].Value = ((double)(((double)(Original_Azimuth.Value))));
+                this.Adapter.DeleteCommand.Parameters[88].Value = ((double)(Original_Azimuth.Value));
             }
             else {
                 this.Adapter.DeleteCommand.Parameters[87].Value = ((object)(1));
@@ -559,7 +559,7 @@ namespace WarfareDatasetLib.MoutDataSetTableAdapters {
             }
             if ((Original_AzimuthRate.HasValue == true)) {
                 this.Adapter.DeleteCommand.Parameters[89].Value = ((object)(0));
-                this.Adapter.DeleteCommand.Parameters[90].Value = ((double)(((double)(Original_AzimuthRate.Value))));
+                this.Adapter.DeleteCommand.Parameters[90].Value = ((double)(Original_AzimuthRate.Value));
             }
             else {
                 this.Adapter.DeleteCommand.Parameters[89].Value = ((object)(1));
@@ -567,7 +567,7 @@ namespace WarfareDatasetLib.MoutDataSetTableAdapters {
             }
             if ((Original_Elevation.HasValue == true)) {
                 this.Adapter.DeleteCommand.Parameters[91].Value = ((object)(0));
-                this.Adapter.DeleteCommand.Parameters[92].Value = ((double)(((double)(Original_Elevation.Value))));
+                this.Adapter.DeleteCommand.Parameters[92].Value = ((double)(Original_Elevation.Value));
             }
             else {
                 this.Adapter.DeleteCommand.Parameters[91].Value = ((object)(1));
@@ -575,7 +575,7 @@ namespace WarfareDatasetLib.MoutDataSetTableAdapters {
             }
             if ((Original_ElevationRate.HasValue == true)) {
                 this.Adapter.DeleteCommand.Parameters[93].Value = ((object)(0));
-                this.Adapter.DeleteCommand.Parameters[94].Value = ((double)(((double)(Original_ElevationRate.Value))));
+                this.Adapter.DeleteCommand.Parameters[94].Value = ((double)(Original_ElevationRate.Value));
             }
             else {
                 this.Adapter.DeleteCommand.Parameters[93].Value = ((object)(1));
@@ -583,7 +583,7 @@ namespace WarfareDatasetLib.MoutDataSetTableAdapters {
             }
             if ((Original_Roll.HasValue == true)) {
                 this.Adapter.DeleteCommand.Parameters[95].Value = ((object)(0));
-                this.Adapter.DeleteCommand.Parameters[96].Value = ((double)(((double)(Original_Roll.Value))));
+                this.Adapter.DeleteCommand.Parameters[96].Value = ((double)(Original_Roll.Value));
             }
             else {
                 this.Adapter.DeleteCommand.Parameters[95].Value = ((object)(1));
@@ -591,7 +591,7 @@ namespace WarfareDatasetLib.MoutDataSetTableAdapters {
             }
             if ((Original_Horizontal.HasValue == true)) {
                 this.Adapter.DeleteCommand.Parameters[97].Value = ((object)(0));
-                this.Adapter.DeleteCommand.Parameters[98].Value = ((double)(((double)(Original_Horizontal.Value))));
+                this.Adapter.DeleteCommand.Parameters[98].Value = ((double)(Original_Horizontal.Value));
             }
             else {
                 this.Adapter.DeleteCommand.Parameters[97].Value = ((object)(1));
@@ -599,7 +599,7 @@ namespace WarfareDatasetLib.MoutDataSetTableAdapters {
             }
             if ((Original_Vertical.HasValue == true)) {
                 this.Adapter.DeleteCommand.Parameters[99].Value = ((object)(0));
-                this.Adapter.DeleteCommand.Parameters[100].Value = ((double)(((double)(Original_Vertical.Value))));
+                this.Adapter.DeleteCommand.Parameters[100].Value = ((double)(Original_Vertical.Value));
             }
             else {
                 this.Adapter.DeleteCommand.Parameters[99].Value = ((object)(1));
@@ -615,7 +615,7 @@ namespace WarfareDatasetLib.MoutDataSetTableAdapters {
             }
             if ((Original_FOVHorizontalAngle.HasValue == true)) {
                 this.Adapter.DeleteCommand.Parameters[103].Value = ((object)(0));
-                this.Adapter.DeleteCommand.Parameters[104].Value = ((double)(((double)(Original_FOVHorizontalAngle.Value))));
+                this.Adapter.DeleteCommand.Parameters[104].Value = ((double)(Original_FOVHorizontalAngle.Value));
             }
             else {
                 this.Adapter.DeleteCommand.Parameters[103].Value = ((object)(1));
@@ -623,7 +623,7 @@ namespace WarfareDatasetLib.MoutDataSetTableAdapters {
             }
             if ((Original_FOVVerticalAngle.HasValue == true)) {
                 this.Adapter.DeleteCommand.Parameters[105].Value = ((object)(0));
-                this.Adapter.DeleteCommand.Parameters[106].Value = ((double)(((double)(Original_FOVVerticalAngle.Value))));
+                this.Adapter.DeleteCommand.Parameters[106].Value = ((double)(Original_FOVVerticalAngle.Value));
             }
             else {
                 this.Adapter.DeleteCommand.Parameters[105].Value = ((object)(1));
@@ -719,7 +719,7 @@ namespace WarfareDatasetLib.MoutDataSetTableAdapters {
             }
             if ((Original_OilPressure.HasValue == true)) {
                 this.Adapter.DeleteCommand.Parameters[129].Value = ((object)(0));
-                this.Adapter.DeleteCommand.Parameters[130].Value = ((double)(((double)(Original_OilPressure.Value))));
+                this.Adapter.DeleteCommand.Parameters[130].Value = ((double)(Original_OilPressure.Value));
             }
             else {
                 this.Adapter.DeleteCommand.Parameters[129].Value = ((object)(1));
@@ -727,7 +727,7 @@ namespace WarfareDatasetLib.MoutDataSetTableAdapters {
             }
             if ((Original_CoolantTemperature.HasValue == true)) {
                 this.Adapter.DeleteCommand.Parameters[131].Value = ((object)(0));
-                this.Adapter.DeleteCommand.Parameters[132].Value = ((double)(((double)(Original_CoolantTemperature.Value))));
+                this.Adapter.DeleteCommand.Parameters[132].Value = ((double)(Original_CoolantTemperature.Value));
             }
             else {
                 this.Adapter.DeleteCommand.Parameters[131].Value = ((object)(1));
@@ -1151,7 +1151,7 @@ namespace WarfareDatasetLib.MoutDataSetTableAdapters {
             }
             if ((Original_ZoomLevel.HasValue == true)) {
                 this.Adapter.DeleteCommand.Parameters[237].Value = ((object)(0));
-                this.Adapter.DeleteCommand.Parameters[238].Value = ((double)(((double)(Original_ZoomLevel.Value))));
+                this.Adapter.DeleteCommand.Parameters[238].Value = ((double)(Original_ZoomLevel.Value));
             }
             else {
                 this.Adapter.DeleteCommand.Parameters[237].Value = ((object)(1));
@@ -1319,7 +1319,7 @@ namespace WarfareDatasetLib.MoutDataSetTableAdapters {
             }
             if ((Original_DetonationRange.HasValue == true)) {
                 this.Adapter.DeleteCommand.Parameters[279].Value = ((object)(0));
-                this.Adapter.DeleteCommand.Parameters[280].Value = ((double)(((double)(Original_DetonationRange.Value))));
+                this.Adapter.DeleteCommand.Parameters[280].Value = ((double)(Original_DetonationRange.Value));
             }
             else {
                 this.Adapter.DeleteCommand.Parameters[279].Value = ((object)(1));
@@ -1351,7 +1351,7 @@ namespace WarfareDatasetLib.MoutDataSetTableAdapters {
             }
             if ((Original_Range.HasValue == true)) {
                 this.Adapter.DeleteCommand.Parameters[287].Value = ((object)(0));
-                this.Adapter.DeleteCommand.Parameters[288].Value = ((double)(((double)(Original_Range.Value))));
+                this.Adapter.DeleteCommand.Parameters[288].Value = ((double)(Original_Range.Value));
             }
             else {
                 this.Adapter.DeleteCommand.Parameters[287].Value = ((object)(1));
@@ -1615,7 +1615,7 @@ namespace WarfareDatasetLib.MoutDataSetTableAdapters {
             }
             if ((Original_SteeringPosition.HasValue == true)) {
                 this.Adapter.DeleteCommand.Parameters[353].Value = ((object)(0));
-                this.Adapter.DeleteCommand.Parameters[354].Value = ((double)(((double)(Original_SteeringPosition.Value))));
+                this.Adapter.DeleteCommand.Parameters[354].Value = ((double)(Original_SteeringPosition.Value));
             }
             else {
                 this.Adapter.DeleteCommand.Parameters[353].Value = ((object)(1));
@@ -1623,7 +1623,7 @@ namespace WarfareDatasetLib.MoutDataSetTableAdapters {
             }
             if ((Original_AcceleratorPosition.HasValue == true)) {
                 this.Adapter.DeleteCommand.Parameters[355].Value = ((object)(0));
-                this.Adapter.DeleteCommand.Parameters[356].Value = ((double)(((double)(Original_AcceleratorPosition.Value))));
+                this.Adapter.DeleteCommand.Parameters[356].Value = ((double)(Original_AcceleratorPosition.Value));
             }
             else {
                 this.Adapter.DeleteCommand.Parameters[355].Value = ((object)(1));
@@ -1631,7 +1631,7 @@ namespace WarfareDatasetLib.MoutDataSetTableAdapters {
             }
             if ((Original_BrakePosition.HasValue == true)) {
                 this.Adapter.DeleteCommand.Parameters[357].Value = ((object)(0));
-                this.Adapter.DeleteCommand.Parameters[358].Value = ((double)(((double)(Original_BrakePosition.Value))));
+                this.Adapter.DeleteCommand.Parameters[358].Value = ((double)(Original_BrakePosition.Value));
             }
             else {
                 this.Adapter.DeleteCommand.Parameters[357].Value = ((object)(1));
