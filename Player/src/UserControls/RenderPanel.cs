@@ -13,7 +13,7 @@ using Player.Util.RenderItems;
 namespace Player.UserControls
 {
     /// <summary>
-    /// The player's map: 004's render panel with render layers 0 (maps), 1 (agents), 2 (agent
+    /// The player's map: TeamworkDiscretizationLib's render panel with render layers 0 (maps), 1 (agents), 2 (agent
     /// labels and traces), 3 (sequence editor) and 4 (obstacles), and the agents at the player's
     /// position.
     /// </summary>
