@@ -62,7 +62,7 @@ namespace Player.UserControls
 
         private BindingSource m_BindingSourceBookmarkTable;
 
-        private BindingSource m_BindingSourceSequeceTable;
+        private BindingSource m_BindingSourceSequenceTable;
 
         #endregion Member Variables
 
@@ -403,9 +403,9 @@ namespace Player.UserControls
         {
             // Mono keeps a cleared binding listening to its source, and one of an earlier DataBind
             // would write its own current row; emptying the earlier sources silences them.
-            if (m_BindingSourceSequeceTable != null)
+            if (m_BindingSourceSequenceTable != null)
             {
-                m_BindingSourceSequeceTable.DataSource = null;
+                m_BindingSourceSequenceTable.DataSource = null;
                 m_BindingSourceTeamTable.DataSource = null;
             }
             m_BindingSourceTeamTable = new BindingSource();
@@ -422,9 +422,9 @@ namespace Player.UserControls
             m_BindingSourceBookmarkTable.DataSource = m_WorkspaceManager.WorkspaceDataSet;
             m_BindingSourceBookmarkTable.DataMember = m_WorkspaceManager.WorkspaceDataSet.BookmarkTable.TableName;
 
-            m_BindingSourceSequeceTable = new BindingSource();
-            m_BindingSourceSequeceTable.DataSource = m_WorkspaceManager.WorkspaceDataSet;
-            m_BindingSourceSequeceTable.DataMember = m_WorkspaceManager.WorkspaceDataSet.SequenceTable.TableName;
+            m_BindingSourceSequenceTable = new BindingSource();
+            m_BindingSourceSequenceTable.DataSource = m_WorkspaceManager.WorkspaceDataSet;
+            m_BindingSourceSequenceTable.DataMember = m_WorkspaceManager.WorkspaceDataSet.SequenceTable.TableName;
 
             comboBoxBehaviors.DataSource = m_BindingSourceBehaviorTable;
             comboBoxBehaviors.DisplayMember = m_WorkspaceManager.WorkspaceDataSet.SequenceBehaviorTable.NameColumn.ColumnName;
@@ -436,7 +436,7 @@ namespace Player.UserControls
             comboBoxBookmarks.ValueMember = m_WorkspaceManager.WorkspaceDataSet.BookmarkTable.BookmarkIdColumn.ColumnName;
             comboBoxBookmarks.Text = "";
 
-            comboBoxSequences.DataSource = m_BindingSourceSequeceTable;
+            comboBoxSequences.DataSource = m_BindingSourceSequenceTable;
             comboBoxSequences.DisplayMember = m_WorkspaceManager.WorkspaceDataSet.SequenceTable.NameColumn.ColumnName;
             comboBoxSequences.ValueMember = m_WorkspaceManager.WorkspaceDataSet.SequenceTable.SequenceIdColumn.ColumnName;
             comboBoxSequences.Text = "";
@@ -450,7 +450,7 @@ namespace Player.UserControls
             // Binding SelectedValue to the sequence's TeamId makes the team combo both show and
             // edit the current sequence's team; it works together with the team CurrentChanged
             // handler, which writes the chosen team back into that row.
-            comboBoxTeam.DataBindings.Add("SelectedValue", m_BindingSourceSequeceTable, m_WorkspaceManager.WorkspaceDataSet.SequenceTable.TeamIdColumn.ColumnName);
+            comboBoxTeam.DataBindings.Add("SelectedValue", m_BindingSourceSequenceTable, m_WorkspaceManager.WorkspaceDataSet.SequenceTable.TeamIdColumn.ColumnName);
             comboBoxTeam.Text = "";
 
             // Clearing first keeps a repeated DataBind from adding a second binding for the same
@@ -459,8 +459,8 @@ namespace Player.UserControls
             textBoxStart.DataBindings.Clear();
             // The true argument turns on formatting, so a row whose column is DBNull shows as
             // empty text rather than failing the binding.
-            textBoxEnd.DataBindings.Add("Text", m_BindingSourceSequeceTable, m_WorkspaceManager.WorkspaceDataSet.SequenceTable.ActionIdEndColumn.ColumnName, true);
-            textBoxStart.DataBindings.Add("Text", m_BindingSourceSequeceTable, m_WorkspaceManager.WorkspaceDataSet.SequenceTable.ActionIdStartColumn.ColumnName, true);
+            textBoxEnd.DataBindings.Add("Text", m_BindingSourceSequenceTable, m_WorkspaceManager.WorkspaceDataSet.SequenceTable.ActionIdEndColumn.ColumnName, true);
+            textBoxStart.DataBindings.Add("Text", m_BindingSourceSequenceTable, m_WorkspaceManager.WorkspaceDataSet.SequenceTable.ActionIdStartColumn.ColumnName, true);
         }
 
         /// <summary>
@@ -469,7 +469,7 @@ namespace Player.UserControls
         /// </summary>
         void m_BindingSourceTeamTable_CurrentChanged(object sender, EventArgs e)
         {
-            DataRowView d = m_BindingSourceSequeceTable.Current as DataRowView;
+            DataRowView d = m_BindingSourceSequenceTable.Current as DataRowView;
 
             if (d != null)
             {
@@ -495,13 +495,13 @@ namespace Player.UserControls
 
                 // Shows only the sequences of the chosen behavior, e.g. "SequenceBehaviorId=3" for
                 // behavior 3. The id is concatenated as a number, so no quoting is needed.
-                m_BindingSourceSequeceTable.Filter = m_WorkspaceManager.WorkspaceDataSet.SequenceTable.SequenceBehaviorIdColumn.ColumnName + "=" + behavior.SequenceBehaviorId;
+                m_BindingSourceSequenceTable.Filter = m_WorkspaceManager.WorkspaceDataSet.SequenceTable.SequenceBehaviorIdColumn.ColumnName + "=" + behavior.SequenceBehaviorId;
             }
             else
             {   // m_BindingSourceBehaviorTable.Current == null
                 // With no current behavior, the filter is cleared and every sequence is listed
                 // again.
-                m_BindingSourceSequeceTable.Filter = "";
+                m_BindingSourceSequenceTable.Filter = "";
             }
         }
 

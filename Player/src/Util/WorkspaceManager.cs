@@ -203,10 +203,10 @@ namespace Player.Util
         {
             string workspaceExtension = Properties.Settings.Default.WorkspaceFileExtension;
             string environmentExtension = Properties.Settings.Default.EnvironmentFileExtension;
-            string agenDsetExtension = Properties.Settings.Default.AgentFileExtension;
+            string agentExtension = Properties.Settings.Default.AgentFileExtension;
             string workspaceFile = Path + "\\" + Name + workspaceExtension;
             string environmentFile = Path + "\\" + Name + environmentExtension;
-            string agentFile = Path + "\\" + Name + agenDsetExtension;
+            string agentFile = Path + "\\" + Name + agentExtension;
             
             m_WorkspaceDataSet.WriteXml(workspaceFile);
             m_EnvironmentDataSet.WriteXml(environmentFile);

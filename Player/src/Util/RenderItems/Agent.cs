@@ -54,11 +54,11 @@ namespace Player.Util.RenderItems
 		/// Values below 1 are raised to 1. The new length is shared by every Agent and only applies
 		/// on the next SetCurrentActionDataRow call.
 		/// </summary>
-		public static void SetTraceLength(int traceLenght)
+		public static void SetTraceLength(int traceLength)
 		{
-			if (traceLenght < 1)
-				traceLenght = 1;
-			HistoryLength = traceLenght;
+			if (traceLength < 1)
+				traceLength = 1;
+			HistoryLength = traceLength;
 		}
 
 		public Agent(ActionDataSetRow.GetActionDataSetRow getActionDataSetRowFunction)
