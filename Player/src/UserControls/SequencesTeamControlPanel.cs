@@ -588,11 +588,11 @@ namespace Player.UserControls
         {
             if (comboBoxBehaviors.SelectedValue != null)
             {
-                int seqId = (int)comboBoxBehaviors.SelectedValue;
-                WorkspaceDataSet.SequenceBehaviorTableRow seq = m_WorkspaceManager.WorkspaceDataSet.SequenceBehaviorTable.FindBySequenceBehaviorId(seqId);
+                int behaviorId = (int)comboBoxBehaviors.SelectedValue;
+                WorkspaceDataSet.SequenceBehaviorTableRow behavior = m_WorkspaceManager.WorkspaceDataSet.SequenceBehaviorTable.FindBySequenceBehaviorId(behaviorId);
                 // Delete marks the row deleted, or removes it outright if it was never accepted.
-                // It throws if the id is not found, because seq would then be null.
-                seq.Delete();
+                // It throws if the id is not found, because behavior would then be null.
+                behavior.Delete();
             }
         }
 

@@ -120,8 +120,7 @@ namespace Player.DataSets.Export
             {
                 ActionDataSet copyActionDataSet = (ActionDataSet)dataSet.ActionDataSet.Copy();
 
-                // Despite its name this is a rotation angle in [0, 360).
-                double scaleFactor = (random.NextDouble() * 360.0);
+                double rotateAngle = (random.NextDouble() * 360.0);
 
                 double scaleRange = scaleMax - scaleMin;
                 // Uniform in [scaleMin, scaleMax); with 0.25 and 4 from Export a draw of 0.5 gives
@@ -140,7 +139,7 @@ namespace Player.DataSets.Export
                 // Moving the mean to the origin first makes the rotation turn the sequence about
                 // its own centre rather than the origin; the last translate puts it back.
                 TransformBase.Translate2D(copyActionDataSet, -statistics.MeanLocation()[0], -statistics.MeanLocation()[1]);
-                TransformBase.Rotate2D(copyActionDataSet, scaleFactor);
+                TransformBase.Rotate2D(copyActionDataSet, rotateAngle);
                 TransformBase.Translate2D(copyActionDataSet, statistics.MeanLocation()[0], statistics.MeanLocation()[1]);
 
                 // Recomputed after the rotation so the scaling is centred on the rotated copy's
@@ -150,7 +149,7 @@ namespace Player.DataSets.Export
                 TransformBase.Scale2D(copyActionDataSet, newScale, newScale);
                 TransformBase.Translate2D(copyActionDataSet, statistics.MeanLocation()[0], statistics.MeanLocation()[1]);
 
-                string fullExportName = exportName + "_R" + Math.Round(scaleFactor, 2) + "_S" + Math.Round(newScale, 2) + "_D" + Math.Round(newNoise, 2);
+                string fullExportName = exportName + "_R" + Math.Round(rotateAngle, 2) + "_S" + Math.Round(newScale, 2) + "_D" + Math.Round(newNoise, 2);
 
                 TeamworkDataSet copyTeamworkDataSet = new TeamworkDataSet();
                 copyTeamworkDataSet.ActionDataSet = copyActionDataSet;
