@@ -42,8 +42,8 @@ namespace Player.Util.RenderItems
 
 		public override void Logic(RenderEngineLib.Tools.ToolKit tools, double time)
 		{
-			this.X = (float)m_AttachedTo.X;
-			this.Y = (float)m_AttachedTo.Y;
+			this.X = m_AttachedTo.X;
+			this.Y = m_AttachedTo.Y;
 			
 			// Visibility is recomputed every logic tick, so the panel hides as soon as the mouse
 			// leaves the agent.

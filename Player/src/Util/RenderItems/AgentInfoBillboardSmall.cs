@@ -32,8 +32,8 @@ namespace Player.Util.RenderItems
         /// </summary>
         public override void Logic(ToolKit tools, double time)
         {
-            this.X = (float)(m_AttachedTo.X);
-            this.Y = (float)(m_AttachedTo.Y);
+            this.X = m_AttachedTo.X;
+            this.Y = m_AttachedTo.Y;
         }
     }
 }
