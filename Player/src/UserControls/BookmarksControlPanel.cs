@@ -95,8 +95,8 @@ namespace Player.UserControls
         {
             get
             {
-                DataRowView d = listBoxBookmarks.SelectedItem as DataRowView;
-                return d == null ? null : (WorkspaceDataSet.BookmarkTableRow)d.Row;
+                DataRowView bookmarkView = listBoxBookmarks.SelectedItem as DataRowView;
+                return bookmarkView == null ? null : (WorkspaceDataSet.BookmarkTableRow)bookmarkView.Row;
             }
         }
 
@@ -131,13 +131,13 @@ namespace Player.UserControls
         /// </summary>
         private void buttonGoto_Click(object sender, EventArgs e)
         {
-            WorkspaceDataSet.BookmarkTableRow book = SelectedBookmark;
-            if (book != null)
+            WorkspaceDataSet.BookmarkTableRow bookmark = SelectedBookmark;
+            if (bookmark != null)
             {
                 m_PlayerPanel.RenderPanel.SetAttachedAgent("");
-                m_PlayerPanel.RenderPanel.RenderEngine.Camera.X = (float)book.CameraX;
-                m_PlayerPanel.RenderPanel.RenderEngine.Camera.Y = (float)book.CameraY;
-                m_PlayerPanel.Goto(book.ActionId);
+                m_PlayerPanel.RenderPanel.RenderEngine.Camera.X = (float)bookmark.CameraX;
+                m_PlayerPanel.RenderPanel.RenderEngine.Camera.Y = (float)bookmark.CameraY;
+                m_PlayerPanel.Goto(bookmark.ActionId);
             }
         }
     }

@@ -469,17 +469,17 @@ namespace Player.UserControls
         /// </summary>
         void m_BindingSourceTeamTable_CurrentChanged(object sender, EventArgs e)
         {
-            DataRowView d = m_BindingSourceSequenceTable.Current as DataRowView;
+            DataRowView sequenceView = m_BindingSourceSequenceTable.Current as DataRowView;
 
-            if (d != null)
+            if (sequenceView != null)
             {
-                WorkspaceDataSet.SequenceTableRow sequence = d.Row as WorkspaceDataSet.SequenceTableRow;
+                WorkspaceDataSet.SequenceTableRow sequence = sequenceView.Row as WorkspaceDataSet.SequenceTableRow;
 
-                DataRowView t = m_BindingSourceTeamTable.Current as DataRowView;
+                DataRowView teamView = m_BindingSourceTeamTable.Current as DataRowView;
 
-                if (t != null)
+                if (teamView != null)
                 {
-                    AgentDataSet.TeamTableRow team = t.Row as AgentDataSet.TeamTableRow;
+                    AgentDataSet.TeamTableRow team = teamView.Row as AgentDataSet.TeamTableRow;
 
                     sequence.TeamId = team.TeamId;
                 }
@@ -490,8 +490,8 @@ namespace Player.UserControls
         {
             if (m_BindingSourceBehaviorTable.Current != null)
             {
-                DataRowView d = m_BindingSourceBehaviorTable.Current as DataRowView;
-                WorkspaceDataSet.SequenceBehaviorTableRow behavior = d.Row as WorkspaceDataSet.SequenceBehaviorTableRow;
+                DataRowView behaviorView = m_BindingSourceBehaviorTable.Current as DataRowView;
+                WorkspaceDataSet.SequenceBehaviorTableRow behavior = behaviorView.Row as WorkspaceDataSet.SequenceBehaviorTableRow;
 
                 // Shows only the sequences of the chosen behavior, e.g. "SequenceBehaviorId=3" for
                 // behavior 3. The id is concatenated as a number, so no quoting is needed.
@@ -509,8 +509,8 @@ namespace Player.UserControls
         {
             if (comboBoxSequences.SelectedItem != null)
             {
-                DataRowView d = (DataRowView)comboBoxSequences.SelectedItem;
-                WorkspaceDataSet.SequenceTableRow seq = (WorkspaceDataSet.SequenceTableRow)d.Row;
+                DataRowView sequenceView = (DataRowView)comboBoxSequences.SelectedItem;
+                WorkspaceDataSet.SequenceTableRow seq = (WorkspaceDataSet.SequenceTableRow)sequenceView.Row;
 
                 // Playback jumps to the sequence's start action, not to its end.
                 ActionDataSetRow row = m_WorkspaceManager.DataManager.Get(seq.ActionIdStart);
@@ -557,11 +557,11 @@ namespace Player.UserControls
         {
             // Reached only through buttonAdd_Click, which checks that a behavior and a team are
             // selected before the name dialog opens.
-            DataRowView d = (DataRowView)comboBoxBehaviors.SelectedItem;
-            WorkspaceDataSet.SequenceBehaviorTableRow behavior = (WorkspaceDataSet.SequenceBehaviorTableRow)d.Row;
+            DataRowView behaviorView = (DataRowView)comboBoxBehaviors.SelectedItem;
+            WorkspaceDataSet.SequenceBehaviorTableRow behavior = (WorkspaceDataSet.SequenceBehaviorTableRow)behaviorView.Row;
 
-            DataRowView d1 = (DataRowView)comboBoxTeam.SelectedItem;
-            AgentDataSet.TeamTableRow team = (AgentDataSet.TeamTableRow)d1.Row;
+            DataRowView teamView = (DataRowView)comboBoxTeam.SelectedItem;
+            AgentDataSet.TeamTableRow team = (AgentDataSet.TeamTableRow)teamView.Row;
 
             // A new sequence starts with start and end action ids of 0, so its length shows as 0
             // until Set Start and Set End are used.
@@ -600,8 +600,8 @@ namespace Player.UserControls
         {
             if (comboBoxSequences.SelectedValue != null)
             {
-                DataRowView d = (DataRowView)comboBoxSequences.SelectedItem;
-                WorkspaceDataSet.SequenceTableRow seq = (WorkspaceDataSet.SequenceTableRow)d.Row;
+                DataRowView sequenceView = (DataRowView)comboBoxSequences.SelectedItem;
+                WorkspaceDataSet.SequenceTableRow seq = (WorkspaceDataSet.SequenceTableRow)sequenceView.Row;
                 // Records the action at the current playback position. The bound Start box then
                 // updates, and that recomputes the length.
                 seq.ActionIdStart = m_PlayerPanel.CurrentActionDataSetRow.ActionId;
@@ -614,8 +614,8 @@ namespace Player.UserControls
         {
             if (comboBoxSequences.SelectedValue != null)
             {
-                DataRowView d = (DataRowView)comboBoxSequences.SelectedItem;
-                WorkspaceDataSet.SequenceTableRow seq = (WorkspaceDataSet.SequenceTableRow)d.Row;
+                DataRowView sequenceView = (DataRowView)comboBoxSequences.SelectedItem;
+                WorkspaceDataSet.SequenceTableRow seq = (WorkspaceDataSet.SequenceTableRow)sequenceView.Row;
                 // Same as Set Start, but for the sequence's end action.
                 seq.ActionIdEnd = m_PlayerPanel.CurrentActionDataSetRow.ActionId;
                 // Mono's bound box does not see a change made on the row itself.
@@ -639,8 +639,8 @@ namespace Player.UserControls
         {
             if (comboBoxSequences.SelectedItem != null)
             {
-                DataRowView d = (DataRowView)comboBoxSequences.SelectedItem;
-                WorkspaceDataSet.SequenceTableRow seq = (WorkspaceDataSet.SequenceTableRow)d.Row;
+                DataRowView sequenceView = (DataRowView)comboBoxSequences.SelectedItem;
+                WorkspaceDataSet.SequenceTableRow seq = (WorkspaceDataSet.SequenceTableRow)sequenceView.Row;
                 seq.Delete();
             }
         }
@@ -649,18 +649,18 @@ namespace Player.UserControls
         {
             if (comboBoxBehaviors.SelectedValue != null && comboBoxSequences.SelectedValue != null)
             {
-                DataRowView d = (DataRowView)comboBoxBehaviors.SelectedItem;
-                WorkspaceDataSet.SequenceBehaviorTableRow behavior = (WorkspaceDataSet.SequenceBehaviorTableRow)d.Row;
+                DataRowView behaviorView = (DataRowView)comboBoxBehaviors.SelectedItem;
+                WorkspaceDataSet.SequenceBehaviorTableRow behavior = (WorkspaceDataSet.SequenceBehaviorTableRow)behaviorView.Row;
 
-                DataRowView d1 = (DataRowView)comboBoxSequences.SelectedItem;
-                WorkspaceDataSet.SequenceTableRow sequence = (WorkspaceDataSet.SequenceTableRow)d1.Row;
+                DataRowView sequenceView = (DataRowView)comboBoxSequences.SelectedItem;
+                WorkspaceDataSet.SequenceTableRow sequence = (WorkspaceDataSet.SequenceTableRow)sequenceView.Row;
 
                 // The split dialog works directly on the workspace data set, with the chosen
                 // behavior and sequence.
-                FormSplitSequence s = new FormSplitSequence(m_WorkspaceManager.WorkspaceDataSet, behavior, sequence);
+                FormSplitSequence formSplitSequence = new FormSplitSequence(m_WorkspaceManager.WorkspaceDataSet, behavior, sequence);
 
-                s.ShowDialog(this);
-                s.Dispose();
+                formSplitSequence.ShowDialog(this);
+                formSplitSequence.Dispose();
             }
         }
 
@@ -671,15 +671,15 @@ namespace Player.UserControls
             if (comboBoxSequences.SelectedValue != null && comboBoxBookmarks.SelectedValue != null)
             {
                 int bookmarkId = (int)comboBoxBookmarks.SelectedValue;
-                WorkspaceDataSet.BookmarkTableRow book = m_WorkspaceManager.WorkspaceDataSet.BookmarkTable.FindByBookmarkId(bookmarkId);
+                WorkspaceDataSet.BookmarkTableRow bookmark = m_WorkspaceManager.WorkspaceDataSet.BookmarkTable.FindByBookmarkId(bookmarkId);
 
                 // An empty name detaches the camera, so the bookmark's stored camera position is
                 // used as it is rather than following an agent.
                 m_PlayerPanel.RenderPanel.SetAttachedAgent("");
 
-                m_PlayerPanel.RenderPanel.RenderEngine.Camera.X = (float)book.CameraX;
-                m_PlayerPanel.RenderPanel.RenderEngine.Camera.Y = (float)book.CameraY;
-                m_PlayerPanel.Goto(book.ActionId);
+                m_PlayerPanel.RenderPanel.RenderEngine.Camera.X = (float)bookmark.CameraX;
+                m_PlayerPanel.RenderPanel.RenderEngine.Camera.Y = (float)bookmark.CameraY;
+                m_PlayerPanel.Goto(bookmark.ActionId);
             }
         }
 
