@@ -23,8 +23,8 @@ namespace Player.Util.RenderItems
                                     "Action: " + action.ActionType.Name + "[" + action.ActionParameter + "]"}; 
             // Drawn at a fixed offset from the item's own position, which Logic keeps on the
             // agent.
-            Billboard b = new Billboard(infoText, new PointF(1,1), Brushes.Blue, Color.Beige, 150);
-            b.Render(g, tools);
+            Billboard billboard = new Billboard(infoText, new PointF(1,1), Brushes.Blue, Color.Beige, 150);
+            billboard.Render(g, tools);
         }
 
         /// <summary>
