@@ -7,58 +7,52 @@ using System.Data;
 using GeneralControlLib;
 
 
-namespace TeamworkDataSetLib
+namespace TeamworkDataSetLib.Controls.EditControlHelpers
 {
-    namespace Controls
+    /// <summary>
+    /// Specialises the general edit control so its dataset is exposed as a TeamworkDataSet.
+    /// </summary>
+    public class EditControl : GeneralControlLib.Controls.EditControl
     {
-        namespace EditControlHelpers
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Disposes designer components only on explicit disposal, then always the base.
+        /// </summary>
+        protected override void Dispose(bool disposing)
         {
-            /// <summary>
-            /// Specialises the general edit control so its dataset is exposed as a TeamworkDataSet.
-            /// </summary>
-            public class EditControl : GeneralControlLib.Controls.EditControl
+            if (disposing && (components != null))
             {
-                private System.ComponentModel.IContainer components = null;
-
-                /// <summary>
-                /// Disposes designer components only on explicit disposal, then always the base.
-                /// </summary>
-                protected override void Dispose(bool disposing)
-                {
-                    if (disposing && (components != null))
-                    {
-                        components.Dispose();
-                    }
-                    base.Dispose(disposing);
-                }
-
-                private void InitializeComponent()
-                {
-                    this.SuspendLayout();
-                    this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-                    this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-                    this.Name = "EditControl";
-                    this.ResumeLayout(false);
-                }
-
-                /// <summary>
-                /// Hides the base property with a casting view of the same field; the cast throws
-                /// if the base holds another dataset type.
-                /// </summary>
-                protected new TeamworkDataSet DataSet
-                {
-                    get
-                    {
-                        return ((TeamworkDataSet)(this.m_DataSet));
-                    }
-                }
-
-                public EditControl()
-                    : base()
-                {
-                    this.InitializeComponent();
-                }
+                components.Dispose();
             }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Name = "EditControl";
+            this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// Hides the base property with a casting view of the same field; the cast throws
+        /// if the base holds another dataset type.
+        /// </summary>
+        protected new TeamworkDataSet DataSet
+        {
+            get
+            {
+                return ((TeamworkDataSet)(this.m_DataSet));
+            }
+        }
+
+        public EditControl()
+            : base()
+        {
+            this.InitializeComponent();
         }
     }
 }
