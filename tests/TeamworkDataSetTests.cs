@@ -115,7 +115,7 @@ public class TeamworkDataSetTests
         {
             new ExportMultipleFileDataSet(agents, files, file).WriteDataSet();
             TeamworkDataSet back = new TeamworkDataSet();
-            back.RealXml(ws + "/out/agent.xml", ws + "/out/action.xml");
+            back.ReadXml(ws + "/out/agent.xml", ws + "/out/action.xml");
             Assert.Equal(expected, Lines(back));
         }
         else if (format == ExportBase.ExportDataFormat.ActionDataSetTables)

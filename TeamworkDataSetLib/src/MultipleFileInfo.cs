@@ -52,7 +52,7 @@ namespace TeamworkDataSetLib.Hybrid
             // action id 0.
             for (int i = 0; i < multipleFileList.Length; i++)
             {
-                ds.RealXmlActionDataSet(multipleFileList[i].FullName);
+                ds.ReadXmlActionDataSet(multipleFileList[i].FullName);
                 if (ds.ActionDataSet.ActionTable.Rows.Count > 0)
                 {
                     m_StartActionId[i] = ds.ActionDataSet.ActionTable[0].ActionId;

@@ -96,7 +96,7 @@ namespace TeamworkDataSetLib.Hybrid
 
             if (new FileInfo(agentDataSet).Exists)
             {
-                m_DataSet.RealXmlAgentDataSet(agentDataSet);
+                m_DataSet.ReadXmlAgentDataSet(agentDataSet);
             }
             if (m_Files.Length > 0)
             {
@@ -109,7 +109,7 @@ namespace TeamworkDataSetLib.Hybrid
                 m_GlobalTimeEnd = GetGlobalEndTime();
                 m_GlobalRowStart = GetGlobalStartActionId();
                 m_GlobalRowEnd = GetGlobalEndActionId();
-                m_DataSet.RealXmlActionDataSet(m_Files[m_FileIndex].FullName);
+                m_DataSet.ReadXmlActionDataSet(m_Files[m_FileIndex].FullName);
             }
             
         }
@@ -142,7 +142,7 @@ namespace TeamworkDataSetLib.Hybrid
         {
             m_LocalActionRow = 0;
             m_FileIndex = 0;
-            m_DataSet.RealXmlActionDataSet(m_Files[m_FileIndex].FullName);
+            m_DataSet.ReadXmlActionDataSet(m_Files[m_FileIndex].FullName);
             if (OnActionDataSetLoaded != null)
             {
                 OnActionDataSetLoaded(m_DataSet);
@@ -211,7 +211,7 @@ namespace TeamworkDataSetLib.Hybrid
                         // Shares the agent data with the current dataset so the row can
                         // resolve against it.
                         ds.AgentDataSet = m_DataSet.AgentDataSet;
-                        ds.RealXmlActionDataSet(m_Files[fileIndex].FullName);
+                        ds.ReadXmlActionDataSet(m_Files[fileIndex].FullName);
                         res = ds.Get(ds.ActionDataSet.ActionTable[localRow]);
                         m_FileIndexBuffer.Add(fileIndex);
                         m_DataSetBuffer.Add(ds);
@@ -254,7 +254,7 @@ namespace TeamworkDataSetLib.Hybrid
                 {
                     load = true;
                     m_FileIndex = fileIndex;
-                    m_DataSet.RealXmlActionDataSet(m_Files[m_FileIndex].FullName);
+                    m_DataSet.ReadXmlActionDataSet(m_Files[m_FileIndex].FullName);
                 }
                 int localRow = row - startActionId;
                 res = Iterate(localRow);
@@ -293,7 +293,7 @@ namespace TeamworkDataSetLib.Hybrid
             else if (m_LocalActionRow < minRow)
             {
                 m_FileIndex--;
-                m_DataSet.RealXmlActionDataSet(m_Files[m_FileIndex].FullName);
+                m_DataSet.ReadXmlActionDataSet(m_Files[m_FileIndex].FullName);
                 m_LocalActionRow = m_DataSet.ActionDataSet.ActionTable.Count - 1;
                 load = true;
             }
@@ -304,7 +304,7 @@ namespace TeamworkDataSetLib.Hybrid
             else if (m_LocalActionRow > maxRow)
             {
                 m_FileIndex++;
-                m_DataSet.RealXmlActionDataSet(m_Files[m_FileIndex].FullName);
+                m_DataSet.ReadXmlActionDataSet(m_Files[m_FileIndex].FullName);
                 m_LocalActionRow = 0;
                 load = true;
             }

@@ -98,13 +98,13 @@ namespace TeamworkDataSetLib
         }
 
         #region Read and write
-        public void RealXml(string agentFile, string actionFile)
+        public void ReadXml(string agentFile, string actionFile)
         {
-            RealXmlAgentDataSet(agentFile);
-            RealXmlActionDataSet(actionFile);
+            ReadXmlAgentDataSet(agentFile);
+            ReadXmlActionDataSet(actionFile);
         }
 
-        public void RealXmlAgentDataSet(string file)
+        public void ReadXmlAgentDataSet(string file)
         {
             AgentDataSet agentDataSet = new AgentDataSet();
             agentDataSet.ReadXml(file);
@@ -114,7 +114,7 @@ namespace TeamworkDataSetLib
         /// <summary>
         /// Replaces the action data with the file's; the agent data stays.
         /// </summary>
-        public void RealXmlActionDataSet(string file)
+        public void ReadXmlActionDataSet(string file)
         {
             ActionDataSet actionDataSet = new ActionDataSet();
             actionDataSet.ReadXml(file);

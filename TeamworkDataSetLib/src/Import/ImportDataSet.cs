@@ -13,7 +13,7 @@ namespace TeamworkDataSetLib.Import
         {
             TeamworkDataSet teamworkDataSet = new TeamworkDataSet();
             // Expects agent.xml and action.xml in the folder named after the chosen file.
-            teamworkDataSet.RealXml(m_DirectoryInfo.FullName + "\\" + "agent.xml",
+            teamworkDataSet.ReadXml(m_DirectoryInfo.FullName + "\\" + "agent.xml",
                 m_DirectoryInfo.FullName + "\\" + "action.xml");
             for (int index = 0; index < teamworkDataSet.ActionDataSet.ActionTable.Rows.Count; index++)
             {
