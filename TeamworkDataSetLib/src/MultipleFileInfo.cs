@@ -8,7 +8,7 @@ namespace TeamworkDataSetLib.Hybrid
         int[] m_StartActionId;
         int[] m_EndActionId;
         double[] m_StartTime;
-        double[] m_Endtime;
+        double[] m_EndTime;
 
         public int[] StartActionId
         {
@@ -36,7 +36,7 @@ namespace TeamworkDataSetLib.Hybrid
         {
             get
             {
-                return m_Endtime;
+                return m_EndTime;
             }
         }
 
@@ -46,7 +46,7 @@ namespace TeamworkDataSetLib.Hybrid
             m_StartActionId = new int[multipleFileList.Length];
             m_EndActionId = new int[multipleFileList.Length];
             m_StartTime = new double[multipleFileList.Length];
-            m_Endtime = new double[multipleFileList.Length];
+            m_EndTime = new double[multipleFileList.Length];
 
             // A file with no action rows keeps zeros for its range, so it can still match
             // action id 0.
@@ -58,7 +58,7 @@ namespace TeamworkDataSetLib.Hybrid
                     m_StartActionId[i] = ds.ActionDataSet.ActionTable[0].ActionId;
                     m_EndActionId[i] = ds.ActionDataSet.ActionTable[ds.ActionDataSet.ActionTable.Rows.Count - 1].ActionId;
                     m_StartTime[i] = ds.ActionDataSet.ActionTable[0].Time;
-                    m_Endtime[i] = ds.ActionDataSet.ActionTable[ds.ActionDataSet.ActionTable.Rows.Count - 1].Time;
+                    m_EndTime[i] = ds.ActionDataSet.ActionTable[ds.ActionDataSet.ActionTable.Rows.Count - 1].Time;
                 }
             }
         }

@@ -52,10 +52,10 @@ namespace TeamworkDataSetLib.Hybrid
         }
         private void PostProcess()
         {
-            MultipleFileList mfl = new MultipleFileList(m_OutputDirectory);
-            if (mfl.Length >= 2)
+            MultipleFileList files = new MultipleFileList(m_OutputDirectory);
+            if (files.Length >= 2)
             {
-                FixLinks(mfl);
+                FixLinks(files);
             }
         }
         private void FixLinks(MultipleFileList files)
@@ -75,37 +75,37 @@ namespace TeamworkDataSetLib.Hybrid
 
                 foreach (int agentId in m_Last[i - 1].Keys)
                 {
-                    int LastActionIdApearanceInActionTableOfPreviuosFile = m_Last[i - 1][agentId];
-                    int FirstActionIdPreviousTableOfPreviuosFile;
-                    int FirstActionIdApearanceInActionTableOfNextFile = FindActionIdNext(i, agentId, out FirstActionIdPreviousTableOfPreviuosFile);
-                    if (FirstActionIdApearanceInActionTableOfNextFile != -1)
+                    int lastActionIdBefore = m_Last[i - 1][agentId];
+                    int nextFileIndex;
+                    int firstActionIdNext = FindActionIdNext(i, agentId, out nextFileIndex);
+                    if (firstActionIdNext != -1)
                     {
                         // Converts a global action id to a row index in its file, e.g. with 1000
                         // rows per file, id 2350 in file 2 gives 2350 - 2*1000 = 350.
-                        int localIndexActionBefore = LastActionIdApearanceInActionTableOfPreviuosFile - (i - 1) * m_RowsPerFile;
-                        int localIndexActionCurrent = FirstActionIdApearanceInActionTableOfNextFile - FirstActionIdPreviousTableOfPreviuosFile * m_RowsPerFile;
+                        int localIndexActionBefore = lastActionIdBefore - (i - 1) * m_RowsPerFile;
+                        int localIndexActionCurrent = firstActionIdNext - nextFileIndex * m_RowsPerFile;
 
 
                         // The agent's next action is in a later file than i, so that file is
                         // loaded, patched and saved on its own.
-                        if (i != FirstActionIdPreviousTableOfPreviuosFile)
+                        if (i != nextFileIndex)
                         {
                             //fix conection of the last row of the before ActionTable
                             // with the first row of a later Action Table
                             ActionDataSet other = new ActionDataSet();
-                            other.ReadXml(files[FirstActionIdPreviousTableOfPreviuosFile].FullName);
+                            other.ReadXml(files[nextFileIndex].FullName);
 
-                            before.ActionTable[localIndexActionBefore].ActionIdNext = FirstActionIdApearanceInActionTableOfNextFile;
-                            other.ActionTable[localIndexActionCurrent].ActionIdPrevious = LastActionIdApearanceInActionTableOfPreviuosFile;
+                            before.ActionTable[localIndexActionBefore].ActionIdNext = firstActionIdNext;
+                            other.ActionTable[localIndexActionCurrent].ActionIdPrevious = lastActionIdBefore;
                             
-                            SaveToFile(other, files[FirstActionIdPreviousTableOfPreviuosFile].FullName);
+                            SaveToFile(other, files[nextFileIndex].FullName);
                         }
                         else
                         {
                             //fix conection of the last row of the before ActionTable
                             // with the first row of the current Action Table
-                            before.ActionTable[localIndexActionBefore].ActionIdNext = FirstActionIdApearanceInActionTableOfNextFile;
-                            current.ActionTable[localIndexActionCurrent].ActionIdPrevious = LastActionIdApearanceInActionTableOfPreviuosFile;
+                            before.ActionTable[localIndexActionBefore].ActionIdNext = firstActionIdNext;
+                            current.ActionTable[localIndexActionCurrent].ActionIdPrevious = lastActionIdBefore;
                         }
                     }
                 }
@@ -126,20 +126,19 @@ namespace TeamworkDataSetLib.Hybrid
         /// </summary>
         private int FindActionIdNext(int i, int agentId, out int fileIndexNext)
         {
-            int ActionIdVal = -1;
+            int actionId = -1;
             fileIndexNext = i;
 
-            fileIndexNext = i;
             while (fileIndexNext < m_First.Count)
             {
                 if (m_First[fileIndexNext].ContainsKey(agentId))
                 {
-                    ActionIdVal = m_First[fileIndexNext][agentId];
+                    actionId = m_First[fileIndexNext][agentId];
                     break;
                 }
                 fileIndexNext++;
             }
-            return ActionIdVal;
+            return actionId;
         }
 
         private void import_OnAddRow(AddRowEvent addRowEvent)

@@ -29,10 +29,10 @@ namespace TeamworkDataSetLib.Hybrid
 
             foreach (FileInfo fileInfo in filesInDir)
             {
-                string strnum = fileInfo.Name.Substring(0, fileInfo.Name.Length - fileInfo.Extension.Length);
-                int IndexToGetNumberPosessed = 0;
-                int.TryParse(strnum, out IndexToGetNumberPosessed);
-                m_Files[IndexToGetNumberPosessed] = fileInfo;
+                string name = fileInfo.Name.Substring(0, fileInfo.Name.Length - fileInfo.Extension.Length);
+                int index = 0;
+                int.TryParse(name, out index);
+                m_Files[index] = fileInfo;
             }
         }
 
