@@ -136,8 +136,8 @@ namespace TeamworkDataSetLib.Import
                 21797	Pickup	USMCRifleman1	    57.90	3551.95	-3779.08	2	0	-61.093	61	- endtt simtime
                 24774	TeamUpdate	USMCRifleman1	57.90	3552.00	-3781.00	2	0	-61.093	59	- simtime team.rifle1.pos 57.90 3551.9 -3781.0 2.00 0.0 -61.1 0.28984 0.9917 - simtime team.rifle1.pos 57.90 3551.9 -3781.0 2.00 0.0 -61.1 0.28984 0.9917- simtime team.rifle1.pos 57.90 3551.9 -3781.0 2.00 0.0 -61.1 0.28984 0.9917- simtime team.rifle1.pos 57.90 3551.9 -3781.0 2.00 0.0 -61.1 0.28984 0.9917- simtime team.rifle1.pos 57.90 3551.9 -3781.0 2.00 0.0 -61.1 0.28984 0.9917
              */
-            char[] delimeters = new char[] { '\t' };
-            string[] parsed = line.Split(delimeters);
+            char[] delimiters = new char[] { '\t' };
+            string[] parsed = line.Split(delimiters);
 
             double time;
             double.TryParse(parsed[0], NumberStyles.Float, CultureInfo.InvariantCulture, out time);

@@ -11,13 +11,13 @@ namespace TeamworkDataSetLib.Import
         private int m_EndActionId;
         private ActionDataSetRow.GetActionDataSetRow m_GetActionDataSetRowDelegate;
 
-        public ImportSequence(int teamId, int startActionId, int endActionId, ActionDataSetRow.GetActionDataSetRow GetActionDataSetRowDelegate)
+        public ImportSequence(int teamId, int startActionId, int endActionId, ActionDataSetRow.GetActionDataSetRow getActionDataSetRowDelegate)
             : base()
         {
             m_TeamId = teamId;
             m_StartActionId = startActionId;
             m_EndActionId = endActionId;
-            m_GetActionDataSetRowDelegate = GetActionDataSetRowDelegate;
+            m_GetActionDataSetRowDelegate = getActionDataSetRowDelegate;
         }
 
         protected override void LoadDataSet()

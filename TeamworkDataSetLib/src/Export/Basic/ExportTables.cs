@@ -16,11 +16,11 @@ namespace TeamworkDataSetLib.Export.Basic {
             writeTables( m_DataSet.AgentDataSet );
         }
 
-        private void writeTables( DataSet datsSet ) {
+        private void writeTables( DataSet dataSet ) {
             // Each table goes to its own file named after the table, so a table name repeated
             // across the action and agent data overwrites the earlier file.
-            for ( int i = 0; i < datsSet.Tables.Count; i++) {
-                DataTable table = datsSet.Tables[i];
+            for ( int i = 0; i < dataSet.Tables.Count; i++) {
+                DataTable table = dataSet.Tables[i];
                 table.WriteXml( m_DirectoryInfo.FullName + "\\" + table.TableName + ".xml" );
             }
         }

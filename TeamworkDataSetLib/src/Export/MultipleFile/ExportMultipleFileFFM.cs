@@ -50,8 +50,7 @@ namespace TeamworkDataSetLib.Export.MultipleFile
         private string GenerateAgentName(ActionDataSet.ActionTableRow row)
         {
             // A deleted agent's actions keep its id, with no name: "3_.log".
-            string agentName = m_DataSet.Get(row).Agent.Name;
-            return agentName;
+            return m_DataSet.Get(row).Agent.Name;
         }
 
         /// <summary>
@@ -60,10 +59,10 @@ namespace TeamworkDataSetLib.Export.MultipleFile
         /// </summary>
         private string GenerateFFMEntry(ActionDataSet.ActionTableRow row)
         {
-            ActionDataSetRow agentRow = m_DataSet.Get(row);
-            int time = (int) Math.Round(agentRow.Time);
-            int x = (int) Math.Round(agentRow.X);
-            int y = (int) Math.Round(agentRow.Y);
+            ActionDataSetRow actionRow = m_DataSet.Get(row);
+            int time = (int) Math.Round(actionRow.Time);
+            int x = (int) Math.Round(actionRow.X);
+            int y = (int) Math.Round(actionRow.Y);
             return time + "\tMove\ttrue\t" + x + "\t" + y + "\t8000\tfalse\tfalse\tfalse\ttrue";
         }
 
