@@ -32,35 +32,35 @@ namespace TeamworkDataSetLib.RenderItems
 
                 // An agent in AgentTable without actions (such as an owner added with an
                 // agent's first action) has nothing to draw.
-                int m_ActionIndex;
-                if (!this.m_TeamworkDataSet.FirstAgentAppearanceInActionTable.TryGetValue(agentId, out m_ActionIndex))
+                int actionIndex;
+                if (!this.m_TeamworkDataSet.FirstAgentAppearanceInActionTable.TryGetValue(agentId, out actionIndex))
                     continue;
                 
-                int nextActionIndex = m_ActionIndex;
+                int nextActionIndex = actionIndex;
                 // A null next link leaves nextActionIndex equal to the start, so an agent with a
                 // single action skips the loop.
-                if (!this.m_TeamworkDataSet.ActionDataSet.ActionTable[m_ActionIndex].IsActionIdNextNull())
+                if (!this.m_TeamworkDataSet.ActionDataSet.ActionTable[actionIndex].IsActionIdNextNull())
                 {
-                    nextActionIndex = this.m_TeamworkDataSet.ActionDataSet.ActionTable[m_ActionIndex].ActionIdNext;
+                    nextActionIndex = this.m_TeamworkDataSet.ActionDataSet.ActionTable[actionIndex].ActionIdNext;
                 }
                 
                 // Action ids are used directly as row indices in both ActionTable and
                 // LocationTable, so both tables must line up row for row.
                 PointF position = new PointF(
-                    (float)this.m_TeamworkDataSet.ActionDataSet.LocationTable[m_ActionIndex].X,
-                    (float)this.m_TeamworkDataSet.ActionDataSet.LocationTable[m_ActionIndex].Y);
+                    (float)this.m_TeamworkDataSet.ActionDataSet.LocationTable[actionIndex].X,
+                    (float)this.m_TeamworkDataSet.ActionDataSet.LocationTable[actionIndex].Y);
  
                 PointF positionNext = new PointF(
                     (float)this.m_TeamworkDataSet.ActionDataSet.LocationTable[nextActionIndex].X,
                     (float)this.m_TeamworkDataSet.ActionDataSet.LocationTable[nextActionIndex].Y);
 
                 // Ends when a row's next link is null, because nextActionIndex then stays equal to
-                // m_ActionIndex; a link cycle never ends.
-                while (m_ActionIndex != nextActionIndex)
+                // actionIndex; a link cycle never ends.
+                while (actionIndex != nextActionIndex)
                 {
                     position = new PointF(
-                        (float)this.m_TeamworkDataSet.ActionDataSet.LocationTable[m_ActionIndex].X,
-                        (float)this.m_TeamworkDataSet.ActionDataSet.LocationTable[m_ActionIndex].Y);
+                        (float)this.m_TeamworkDataSet.ActionDataSet.LocationTable[actionIndex].X,
+                        (float)this.m_TeamworkDataSet.ActionDataSet.LocationTable[actionIndex].Y);
 
                     positionNext = new PointF(
                         (float)this.m_TeamworkDataSet.ActionDataSet.LocationTable[nextActionIndex].X,
@@ -70,24 +70,24 @@ namespace TeamworkDataSetLib.RenderItems
                     RenderCircle(g, tools, position);
                     RenderLine(g, tools, position, positionNext);
                     RenderBillboard(g, tools, new string[]{
-                        "Time: " + this.m_TeamworkDataSet.ActionDataSet.ActionTable[m_ActionIndex].Time}, position);
+                        "Time: " + this.m_TeamworkDataSet.ActionDataSet.ActionTable[actionIndex].Time}, position);
 
-                    m_ActionIndex = nextActionIndex;
-                    if (!this.m_TeamworkDataSet.ActionDataSet.ActionTable[m_ActionIndex].IsActionIdNextNull())
+                    actionIndex = nextActionIndex;
+                    if (!this.m_TeamworkDataSet.ActionDataSet.ActionTable[actionIndex].IsActionIdNextNull())
                     {
-                        nextActionIndex = this.m_TeamworkDataSet.ActionDataSet.ActionTable[m_ActionIndex].ActionIdNext;
+                        nextActionIndex = this.m_TeamworkDataSet.ActionDataSet.ActionTable[actionIndex].ActionIdNext;
                     }
 
                     
                 }
                 position = new PointF(
-                    (float)this.m_TeamworkDataSet.ActionDataSet.LocationTable[m_ActionIndex].X,
-                    (float)this.m_TeamworkDataSet.ActionDataSet.LocationTable[m_ActionIndex].Y);
+                    (float)this.m_TeamworkDataSet.ActionDataSet.LocationTable[actionIndex].X,
+                    (float)this.m_TeamworkDataSet.ActionDataSet.LocationTable[actionIndex].Y);
 
                 RenderCircle(g, tools, position);
                 RenderBillboard(g, tools, new string[]{
                         "Agent: " + agentName,
-                        "Time: " + this.m_TeamworkDataSet.ActionDataSet.ActionTable[m_ActionIndex].Time}, position);
+                        "Time: " + this.m_TeamworkDataSet.ActionDataSet.ActionTable[actionIndex].Time}, position);
 
             }
 
