@@ -15,7 +15,7 @@ namespace TeamworkDataSetLib.Controls
     {
         #region Variables
 
-        private Dictionary<int, TeamworkDataSet> DataSets;
+        private Dictionary<int, TeamworkDataSet> m_DataSets;
 
         private TeamworkDataSet m_ActiveDataSet;
 
@@ -50,9 +50,7 @@ namespace TeamworkDataSetLib.Controls
                 List<TeamworkDataSet> teamworkDataSetList = GetDataSetList();
 
                 // Call the static method on TeamworkDataSet
-                TeamworkDataSet synchronizedDataSet = TeamworkDataSet.Synchronize(teamworkDataSetList);
-
-                return synchronizedDataSet; 
+                return TeamworkDataSet.Synchronize(teamworkDataSetList);
             }
         }
 
@@ -73,7 +71,7 @@ namespace TeamworkDataSetLib.Controls
         {
             InitializeComponent();
 
-            DataSets = new Dictionary<int, TeamworkDataSet>();
+            m_DataSets = new Dictionary<int, TeamworkDataSet>();
 
             m_RenderItems = new Dictionary<int,ActionDataSetRenderItem>();
 
@@ -217,13 +215,13 @@ namespace TeamworkDataSetLib.Controls
         private void SelectDataSet(int agentId)
         {
             // Does the key exist?
-            if (!DataSets.ContainsKey(agentId))
+            if (!m_DataSets.ContainsKey(agentId))
             {
                 // Create the dataset
                 TeamworkDataSet newDataSet = new TeamworkDataSet();
 
                 // Add it to the dictionary of sets
-                DataSets.Add(agentId, newDataSet);
+                m_DataSets.Add(agentId, newDataSet);
 
                 // Create the render item
                 ActionDataSetRenderItem renderItem = new ActionDataSetRenderItem();
@@ -239,7 +237,7 @@ namespace TeamworkDataSetLib.Controls
             }
 
             // Change the active data set
-            m_ActiveDataSet = DataSets[agentId];
+            m_ActiveDataSet = m_DataSets[agentId];
 
             // Select the data set for the action edit control
             actionEditControl1.DataBind(m_ActiveDataSet);
@@ -277,7 +275,7 @@ namespace TeamworkDataSetLib.Controls
             System.Collections.Generic.List<TeamworkDataSet> teamworkDataSetList = new System.Collections.Generic.List<TeamworkDataSet>();
 
             // Iterate through the dictionary
-            foreach (TeamworkDataSet teamworkDataSet in  DataSets.Values)
+            foreach (TeamworkDataSet teamworkDataSet in  m_DataSets.Values)
             {
                 // Add to the list
                 teamworkDataSetList.Add(teamworkDataSet);
@@ -475,7 +473,7 @@ namespace TeamworkDataSetLib.Controls
                 // Correct velocity and acceleration values; corrects calculated time step value
                 double calcAcceleration = 0;
                 // These values overwrite the neutral zeros passed into the ActionDataSetRow above.
-                m_ActiveDataSet.ActionDataSet.VelocityTable[actionTableRow.ActionId].Velocity = GetVelocity((double)time, actionTableRow.ActionIdPrevious, x, y, out calcAcceleration);
+                m_ActiveDataSet.ActionDataSet.VelocityTable[actionTableRow.ActionId].Velocity = GetVelocity(time, actionTableRow.ActionIdPrevious, x, y, out calcAcceleration);
                 m_ActiveDataSet.ActionDataSet.VelocityTable[actionTableRow.ActionId].Acceleration = calcAcceleration;
                 m_ActiveDataSet.ActionDataSet.OrientationTable[actionTableRow.ActionId].Yaw = GetOrientation(actionTableRow.ActionIdPrevious, x, y);
 
@@ -515,7 +513,7 @@ namespace TeamworkDataSetLib.Controls
                 m_RenderItems.Clear();
 
                 // Clear the dataset dictionary
-                DataSets.Clear();
+                m_DataSets.Clear();
 
                 // Update the current data set if an agent already exists, onload bug
                 if (comboBoxAgent.Items.Count > 0)
