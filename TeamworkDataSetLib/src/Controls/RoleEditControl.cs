@@ -250,8 +250,8 @@ namespace TeamworkDataSetLib.Controls
             m_BindingSourceRoleAssociationTable.DataMember = "RoleTable_RoleAssociationTable";
             m_BindingSourceRoleAssociationTable.ListChanged += new System.ComponentModel.ListChangedEventHandler(m_BindingSourceRoleAssociationTable_ListChanged);
 
-            m_NameBinding = new Binding("Text", m_BindingSourceRoleTable, DataSet.AgentDataSet.TeamTable.NameColumn.ColumnName);
-            m_DescriptionBinding = new Binding("Text", m_BindingSourceRoleTable, DataSet.AgentDataSet.TeamTable.DescriptionColumn.ColumnName);
+            m_NameBinding = new Binding("Text", m_BindingSourceRoleTable, DataSet.AgentDataSet.RoleTable.NameColumn.ColumnName);
+            m_DescriptionBinding = new Binding("Text", m_BindingSourceRoleTable, DataSet.AgentDataSet.RoleTable.DescriptionColumn.ColumnName);
 
             comboBoxRole.DataSource = m_BindingSourceRoleTable;
             comboBoxRole.DisplayMember = DataSet.AgentDataSet.RoleTable.NameColumn.ColumnName;
@@ -303,11 +303,9 @@ namespace TeamworkDataSetLib.Controls
         /// </summary>
         private void Filter()
         {
-            string Filter = this.GetFilterExpression();
-            this.m_BindingSourceAgentTable.Filter = Filter;
+            this.m_BindingSourceAgentTable.Filter = this.GetFilterExpression();
 
-            string FilterExcluded = this.GetFilterExpressionExcluded();
-            this.m_BindingSourceAgentTableAll.Filter = FilterExcluded;
+            this.m_BindingSourceAgentTableAll.Filter = this.GetFilterExpressionExcluded();
         }
 
         /// <summary>
