@@ -304,27 +304,27 @@ namespace TeamworkDataSetLib
 
             if (difGlobalTimeAndCurrentTime != 0)
             {
-                ActionDataSetRow otherActionAct;
+                ActionDataSetRow other;
                 if (difGlobalTimeAndCurrentTime < 0)
                 {
                     
-                    otherActionAct = previous;
+                    other = previous;
                 }
                 else
                 {
-                    otherActionAct = next;
+                    other = next;
                 }
                 // Needs previous or next to be non-null, depending on the sign of the time
                 // difference.
-                double difOtherTimeAndCurrentTime = otherActionAct.Time - current.Time;
+                double difOtherTimeAndCurrentTime = other.Time - current.Time;
 
                 // Two actions at the same time give no rate, so the position of current is kept.
                 if (difOtherTimeAndCurrentTime != 0)
                 {
                     double velocityX, velocityY, velocityZ;
-                    velocityX = (otherActionAct.X - current.X) / difOtherTimeAndCurrentTime;
-                    velocityY = (otherActionAct.Y - current.Y) / difOtherTimeAndCurrentTime;
-                    velocityZ = (otherActionAct.Z - current.Z) / difOtherTimeAndCurrentTime;
+                    velocityX = (other.X - current.X) / difOtherTimeAndCurrentTime;
+                    velocityY = (other.Y - current.Y) / difOtherTimeAndCurrentTime;
+                    velocityZ = (other.Z - current.Z) / difOtherTimeAndCurrentTime;
 
                     // e.g. current X=0 at t=10, next X=10 at t=20: velocity 1, so globalTime 15
                     // gives X=5.
