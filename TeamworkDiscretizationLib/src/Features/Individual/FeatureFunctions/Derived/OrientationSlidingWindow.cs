@@ -2,7 +2,7 @@ using System.Globalization;
 using TeamworkDataSetLib;
 using TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Original;
 using TeamworkDataSetLib.Hybrid;
-using TeamworkDiscretizationLib.Features.Inidividual;
+using TeamworkDiscretizationLib.Features.Individual;
 using TeamworkDiscretizationLib.Util;
 
 namespace TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Derived

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Text;
 using TeamworkDataSetLib;
 using TeamworkDataSetLib.Hybrid;
-using TeamworkDiscretizationLib.Features.Inidividual;
+using TeamworkDiscretizationLib.Features.Individual;
 using Mapack;
 using System.Drawing;
 using System.Globalization;

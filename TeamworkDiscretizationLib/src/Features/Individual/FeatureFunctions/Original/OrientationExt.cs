@@ -1,6 +1,6 @@
 using System.Globalization;
 using TeamworkDataSetLib;
-using TeamworkDiscretizationLib.Features.Inidividual;
+using TeamworkDiscretizationLib.Features.Individual;
 using TeamworkDataSetLib.Hybrid;
 
 namespace TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Original

@@ -2,7 +2,7 @@ using System;
 using System.Globalization;
 using TeamworkDataSetLib;
 using TeamworkDataSetLib.Hybrid;
-using TeamworkDiscretizationLib.Features.Inidividual;
+using TeamworkDiscretizationLib.Features.Individual;
 
 namespace TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Original
 {

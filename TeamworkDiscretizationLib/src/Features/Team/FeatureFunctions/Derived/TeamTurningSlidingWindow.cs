@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using TeamworkDataSetLib;
 using TeamworkDataSetLib.Hybrid;
-using TeamworkDiscretizationLib.Features.Inidividual.FeatureFunctions.Derived;
+using TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Derived;
 using TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Original;
 
 namespace TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Derived

@@ -1,6 +1,6 @@
 using TeamworkDataSetLib;
 
-namespace TeamworkDiscretizationLib.Features.Inidividual
+namespace TeamworkDiscretizationLib.Features.Individual
 {
     /// <summary>
     /// Base for per-agent features that classify a value against a fixed threshold.

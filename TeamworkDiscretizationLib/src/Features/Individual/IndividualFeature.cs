@@ -2,7 +2,7 @@ using TeamworkDataSetLib.Hybrid;
 using TeamworkDataSetLib;
 using WorkspaceDataSetLib;
 
-namespace TeamworkDiscretizationLib.Features.Inidividual
+namespace TeamworkDiscretizationLib.Features.Individual
 {
     /// <summary>
     /// Base for features computed from one action row. Process receives the whole action set so

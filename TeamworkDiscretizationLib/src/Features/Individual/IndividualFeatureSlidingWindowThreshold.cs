@@ -1,7 +1,7 @@
 using TeamworkDataSetLib;
 using TeamworkDiscretizationLib.Util;
 
-namespace TeamworkDiscretizationLib.Features.Inidividual
+namespace TeamworkDiscretizationLib.Features.Individual
 {
     /// <summary>
     /// Per-agent feature that both uses a SlidingWindow and classifies against a threshold.

@@ -1,6 +1,6 @@
 using TeamworkDiscretizationLib.Util;
 
-namespace TeamworkDiscretizationLib.Features.Inidividual
+namespace TeamworkDiscretizationLib.Features.Individual
 {
     /// <summary>
     /// Holds a shared SlidingWindow so that subclasses read neighbouring actions at a fixed

@@ -2,10 +2,10 @@ using System.Globalization;
 using TeamworkDataSetLib;
 using TeamworkDataSetLib.Hybrid;
 using TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Original;
-using TeamworkDiscretizationLib.Features.Inidividual;
+using TeamworkDiscretizationLib.Features.Individual;
 using TeamworkDiscretizationLib.Util;
 
-namespace TeamworkDiscretizationLib.Features.Inidividual.FeatureFunctions.Derived
+namespace TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Derived
 {
     public class TurningSlidingWindow : IndividualFeatureSlidingWindowThreshold
     {
