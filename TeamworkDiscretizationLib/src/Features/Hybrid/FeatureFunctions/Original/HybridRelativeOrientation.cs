@@ -33,7 +33,7 @@ namespace TeamworkDiscretizationLib.Features.Hybrid.FeatureFunctions.Original
 
                 double angle;
                 Orientation.OrientationState state;
-                global::TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Original.RelativeOrientation.GetRelativeOrientatation(current, translation, rotation, out angle, out state);
+                global::TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Original.RelativeOrientation.GetRelativeOrientation(current, translation, rotation, out angle, out state);
                 results.Add(teamID + "_Discrete", new FeatureResult(state.ToString()));
                 results.Add(teamID + "_Real", new FeatureResult(ActionDataWrapper.NormalizeAngle2(angle).ToString(CultureInfo.InvariantCulture)));
 

@@ -32,7 +32,7 @@ namespace TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Original
                 {
                     double angle;
                     Orientation.OrientationState state;
-                    GetRelativeOrientatation(row, translation, rotation, out angle, out state);
+                    GetRelativeOrientation(row, translation, rotation, out angle, out state);
                     // Keys combine team id, agent id and agent name, so one agent belonging to two
                     // teams still gets two separate entries.
                     results.Add(teamID + "_" + row.Agent.Id + "_" + row.Agent.Name, new FeatureResult(state.ToString()));
@@ -49,7 +49,7 @@ namespace TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Original
         /// The position is translated first and rotated second, because the rotation is about the z
         /// axis through the origin, which must already be the centroid.
         /// </summary>
-        public static void GetRelativeOrientatation(ActionDataSetRow row, Matrix3 translation, Matrix3 rotation,
+        public static void GetRelativeOrientation(ActionDataSetRow row, Matrix3 translation, Matrix3 rotation,
             out double angle, out Orientation.OrientationState state)
         {
             Vector3 original = new Vector3((float)row.X, (float)row.Y, (float)row.Z);
