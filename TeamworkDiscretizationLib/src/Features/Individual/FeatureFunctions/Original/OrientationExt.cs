@@ -12,13 +12,13 @@ namespace TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Origina
     {
         public override FeatureResults Process(ActionDataSetRow current, MultipleFileManager actionDataSet)
         {
-            Orientation.OrientationState discrete1 = GetOrientationState(current.Yaw);
+            Orientation.OrientationState dir8 = GetOrientationState(current.Yaw);
 
-            Orientation.OrientationState discrete2 = Orientation.GetOrientationState(current.Yaw);
+            Orientation.OrientationState dir4 = Orientation.GetOrientationState(current.Yaw);
 
             FeatureResults results = new FeatureResults();
-            results.Add("Discrete_8", new FeatureResult(discrete1.ToString()));
-            results.Add("Discrete_4", new FeatureResult(discrete2.ToString()));
+            results.Add("Discrete_8", new FeatureResult(dir8.ToString()));
+            results.Add("Discrete_4", new FeatureResult(dir4.ToString()));
             results.Add("Real", new FeatureResult(current.Yaw.ToString(CultureInfo.InvariantCulture)));
             return results;
         }

@@ -28,11 +28,11 @@ namespace TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Derived
                 double orientation = GetOrientation(previousTeamRow, teamRow);
 
                 // Both the 8-sector and the 4-sector labels are produced from the same angle.
-                Orientation.OrientationState discrete2 = OrientationExt.GetOrientationState(orientation);
-                Orientation.OrientationState discrete1 = Orientation.GetOrientationState(orientation);
+                Orientation.OrientationState dir8 = OrientationExt.GetOrientationState(orientation);
+                Orientation.OrientationState dir4 = Orientation.GetOrientationState(orientation);
 
-                results.Add(teamID + "_8", new FeatureResult(discrete2.ToString()));
-                results.Add(teamID + "_4", new FeatureResult(discrete1.ToString()));
+                results.Add(teamID + "_8", new FeatureResult(dir8.ToString()));
+                results.Add(teamID + "_4", new FeatureResult(dir4.ToString()));
                 results.Add(teamID + "_Real", new FeatureResult(ActionDataWrapper.NormalizeAngle2(orientation).ToString(CultureInfo.InvariantCulture)));
             }
             return results;

@@ -17,12 +17,12 @@ namespace TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Original
             foreach (int key in teamInformation.Keys)
             {
                 List<ActionDataSetRow> teamInfo = teamInformation[key];
-                double mag;
-                ActionDataWrapper avgDir;
-                GetMeanInformation(teamInfo, out mag, out avgDir);
+                double meanAngle;
+                ActionDataWrapper meanData;
+                GetMeanInformation(teamInfo, out meanAngle, out meanData);
                 // Acceleration states use no threshold argument, unlike velocity and turning.
-                results.Add(key + "", new FeatureResult(Acceleration.GetAccelerationState(avgDir.Acceleration).ToString() + ""));
-                results.Add(key + "_Real", new FeatureResult(avgDir.Acceleration.ToString(CultureInfo.InvariantCulture)));
+                results.Add(key + "", new FeatureResult(Acceleration.GetAccelerationState(meanData.Acceleration).ToString() + ""));
+                results.Add(key + "_Real", new FeatureResult(meanData.Acceleration.ToString(CultureInfo.InvariantCulture)));
             }
 
             return results;

@@ -16,16 +16,16 @@ namespace TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Original
                 // Orientation uses the mean angle from GetMeanInformation, not the averaged
                 // wrapper.
                 List<ActionDataSetRow> teamInfo = teamInformation[key];
-                double mag;
-                ActionDataWrapper avgDir;
-                GetMeanInformation(teamInfo, out mag, out avgDir);
+                double meanAngle;
+                ActionDataWrapper meanData;
+                GetMeanInformation(teamInfo, out meanAngle, out meanData);
                 // The same mean angle is discretised into eight and into four compass states;
                 // "_Real" holds the angle after NormalizeAngle2.
-                Orientation.OrientationState dir8 = OrientationExt.GetOrientationState(mag);
-                Orientation.OrientationState dir4 = Orientation.GetOrientationState(mag);
+                Orientation.OrientationState dir8 = OrientationExt.GetOrientationState(meanAngle);
+                Orientation.OrientationState dir4 = Orientation.GetOrientationState(meanAngle);
                 results.Add(key + "_8", new FeatureResult(dir8.ToString()));
                 results.Add(key + "_4", new FeatureResult(dir4.ToString()));
-                results.Add(key + "_Real", new FeatureResult(ActionDataWrapper.NormalizeAngle2(mag).ToString(CultureInfo.InvariantCulture)));
+                results.Add(key + "_Real", new FeatureResult(ActionDataWrapper.NormalizeAngle2(meanAngle).ToString(CultureInfo.InvariantCulture)));
             }
 
             return results;

@@ -19,8 +19,8 @@ namespace TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Original
             {
                 double turning = GetMeanTurning(teamInformation[key], actionDataSet);
                 // The mean turning is classed against the threshold passed to the constructor.
-                Turning.TurningState ts = Turning.GetTurningState(turning, m_Threshold);
-                results.Add(key + "", new FeatureResult(ts + ""));
+                Turning.TurningState state = Turning.GetTurningState(turning, m_Threshold);
+                results.Add(key + "", new FeatureResult(state + ""));
                 results.Add(key + "_Real", new FeatureResult(turning.ToString(CultureInfo.InvariantCulture)));
             }
 

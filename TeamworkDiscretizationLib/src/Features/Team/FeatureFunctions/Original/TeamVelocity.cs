@@ -20,13 +20,13 @@ namespace TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Original
             foreach (int key in teamInformation.Keys)
             {
                 List<ActionDataSetRow> teamInfo = teamInformation[key];
-                double mag;
-                ActionDataWrapper avgDir;
-                GetMeanInformation(teamInfo, out mag, out avgDir);
+                double meanAngle;
+                ActionDataWrapper meanData;
+                GetMeanInformation(teamInfo, out meanAngle, out meanData);
                 // Team velocity comes from the mean of the team's rows; the "_Real" entry carries
                 // the raw mean velocity alongside the state discretised against the threshold.
-                results.Add(key + "", new FeatureResult(Velocity.GetVelocityState(avgDir.Velocity, m_Threshold).ToString() + ""));
-                results.Add(key + "_Real", new FeatureResult(avgDir.Velocity.ToString(CultureInfo.InvariantCulture)));
+                results.Add(key + "", new FeatureResult(Velocity.GetVelocityState(meanData.Velocity, m_Threshold).ToString() + ""));
+                results.Add(key + "_Real", new FeatureResult(meanData.Velocity.ToString(CultureInfo.InvariantCulture)));
             }
 
             return results;
