@@ -67,11 +67,11 @@ namespace TeamworkDiscretizationLib.Export
 
             for (int i = sequenceTableRow.ActionIdStart; i <= sequenceTableRow.ActionIdEnd; i++)
             {
-                ActionDataSetRow arrdt = teamworkDataSet.Get(i);
-                if (!toReturn.ContainsKey(arrdt.Time))
+                ActionDataSetRow action = teamworkDataSet.Get(i);
+                if (!toReturn.ContainsKey(action.Time))
                 {
                     List<int> actions = GetActionIdCollectionOfSameTime(i, sequenceTableRow.TeamId, teamworkDataSet);
-                    toReturn.Add(arrdt.Time, actions);
+                    toReturn.Add(action.Time, actions);
                 }
             }
 
@@ -83,11 +83,8 @@ namespace TeamworkDiscretizationLib.Export
             Dictionary<string, List<string>> possibleValues
            )
         {
-            foreach (double timeKey in timeActionData.Keys)
+            foreach (double time in timeActionData.Keys)
             {
-                // The key is already a double, so this conversion leaves the value unchanged. The
-                // dictionary lookup below depends on the key matching exactly.
-                double time = Convert.ToDouble(timeKey);
                 List<int> actionIds = timeActionData[time];
 
                 Dictionary<string, string> keyValue = new Dictionary<string, string>();
@@ -104,25 +101,25 @@ namespace TeamworkDiscretizationLib.Export
                     for (int i = resultIdBegin; i <= resultIdEnd; i++)
                     {
                         FeatureDataSet.FeatureTableRow featureTableRow = featureDataSet.ResultAssociationTable[i].FeatureTableRow;
-                        FeatureDataSet.FeatureTypeTableRow ftt = featureTableRow.FeatureTypeTableRow;
+                        FeatureDataSet.FeatureTypeTableRow featureTypeTableRow = featureTableRow.FeatureTypeTableRow;
                         FeatureDataSet.ResultTableRow resultTableRow = featureDataSet.ResultTable[i];
-                        ActionDataSetRow arrt = teamworkDataSet.Get(actionId);
+                        ActionDataSetRow action = teamworkDataSet.Get(actionId);
 
                         // The numeric FeatureTypeId is cast to the FeatureTypes enum, so ids must
                         // follow its order: Individual 0, Environment 1, Team 2, Hybrid 3.
-                        Features.Feature.FeatureTypes ft = (Features.Feature.FeatureTypes)ftt.FeatureTypeId;
-                        string columnName = "AgentId_" + arrt.Agent.Id + "_" + ft.ToString() + "_" + featureTableRow.Name + "";
+                        Features.Feature.FeatureTypes featureType = (Features.Feature.FeatureTypes)featureTypeTableRow.FeatureTypeId;
+                        string columnName = "AgentId_" + action.Agent.Id + "_" + featureType.ToString() + "_" + featureTableRow.Name + "";
                         // Keys can hold agent names; a space would split the ARFF attribute line.
-                        string columnNameWActionId = columnName + "_" + resultTableRow.Key.Replace(" ", "") + "";
+                        string columnNameWithKey = columnName + "_" + resultTableRow.Key.Replace(" ", "") + "";
                         // If two results produce the same column name for one time, only the first
                         // value is kept and the later ones are logged and dropped.
                         try
                         {
-                            keyValue.Add(columnNameWActionId, resultTableRow.Value);
+                            keyValue.Add(columnNameWithKey, resultTableRow.Value);
                         }
                         catch (ArgumentException)
                         {
-                            Console.WriteLine("Argument exception, columname was" + columnNameWActionId);
+                            Console.WriteLine("Argument exception, columname was" + columnNameWithKey);
                         }
                     }
                 }
