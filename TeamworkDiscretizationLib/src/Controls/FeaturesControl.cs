@@ -250,11 +250,11 @@ namespace TeamworkDiscretizationLib.Controls
         private void toolStripProcess_Click(object sender, EventArgs e)
         {
             string noise = toolStripTextBoxNoise.Text;
-            double toSet = 0;
-            // If the text does not parse, TryParse sets toSet to 0, so processing runs with no
+            double noiseValue = 0;
+            // If the text does not parse, TryParse sets noiseValue to 0, so processing runs with no
             // noise.
-            Double.TryParse(noise, out toSet);
-            m_FeatureManager.ProcessAll(toSet);
+            Double.TryParse(noise, out noiseValue);
+            m_FeatureManager.ProcessAll(noiseValue);
         }
 
        

@@ -76,8 +76,8 @@ namespace TeamworkDiscretizationLib.Util
             List<ActionDataSetRow> toReturn = new List<ActionDataSetRow>();
             for (int i = 0; i < current.Count; i++)
             {
-                ActionDataSetRow prev = GetNextActionDataSetRow(current[i], actionDataSet);
-                toReturn.Add(prev);
+                ActionDataSetRow next = GetNextActionDataSetRow(current[i], actionDataSet);
+                toReturn.Add(next);
             }
             return toReturn;
         }

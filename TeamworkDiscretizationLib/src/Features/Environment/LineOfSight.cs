@@ -36,14 +36,14 @@ namespace TeamworkDiscretizationLib.Features.Environment
             // never reported.
             Vector3 pt1 = GetLOS(pt0, angle);
             Vector3 pt = new Vector3();
-            Dictionary<EnvironmentDataSet.LocationTableRow, List<Vector3>> closed =
+            Dictionary<EnvironmentDataSet.LocationTableRow, List<Vector3>> collisions =
                 environmentDataSet.CollisionDetection(pt0, pt1);
-            EnvironmentDataSet.LocationTableRow row = environmentDataSet.GetClosest(pt0, closed, out pt);
+            EnvironmentDataSet.LocationTableRow row = environmentDataSet.GetClosest(pt0, collisions, out pt);
             
             if (row != null)
             {
-                string s = environmentDataSet.ObstacleTable.FindByObstacleId(row.ObstacleId).Name;
-                ret.Add(name, new FeatureResult(s));
+                string obstacleName = environmentDataSet.ObstacleTable.FindByObstacleId(row.ObstacleId).Name;
+                ret.Add(name, new FeatureResult(obstacleName));
                 ret.Add(name + "_Distance", new FeatureResult(Vector3.Distance(pt0, pt).ToString(CultureInfo.InvariantCulture)));
             }
             else

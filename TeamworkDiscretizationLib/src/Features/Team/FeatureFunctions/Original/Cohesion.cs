@@ -170,9 +170,9 @@ namespace TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Original
         /// </summary>
         private void ScatterMatrixAnalysis(Matrix data, out double eigenvalue, out double angle)
         {
-            Matrix a = GetScatterMatrix(data);
+            Matrix scatterMatrix = GetScatterMatrix(data);
 
-            EigenvalueDecomposition ed = new EigenvalueDecomposition(a);
+            EigenvalueDecomposition ed = new EigenvalueDecomposition(scatterMatrix);
             double[] evalues = ed.RealEigenvalues;
             Matrix evecs = ed.EigenvectorMatrix;
 
