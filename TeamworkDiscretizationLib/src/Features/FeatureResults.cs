@@ -19,7 +19,7 @@ namespace TeamworkDiscretizationLib.Features
                 result = this[key];
                 sb.Append(key+"=["+result.ToString()+"] ");
             }
-            return sb.ToString(); ;
+            return sb.ToString();
         }
     }
 }

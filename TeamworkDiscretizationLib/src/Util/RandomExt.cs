@@ -16,9 +16,7 @@ namespace TeamworkDiscretizationLib.Util
         public RandomExt()
         {
            
-            string gaussianNumbers = Resources.GaussianNumbers;
-            string[] split = gaussianNumbers.Split('\n');
-            m_GaussianNumbers = split;
+            m_GaussianNumbers = Resources.GaussianNumbers.Split('\n');
 
         }
 
@@ -29,11 +27,9 @@ namespace TeamworkDiscretizationLib.Util
         public double NextGaussian()
         {
             // Next(n) returns an index in [0, n), so every entry can be picked with equal chance.
-            int rndNumber = Next(m_GaussianNumbers.Length);
+            int index = Next(m_GaussianNumbers.Length);
             // The entries use a decimal point, so they are read in the invariant culture.
-            double number = Double.Parse(m_GaussianNumbers[rndNumber], CultureInfo.InvariantCulture);
-            
-            return number;
+            return Double.Parse(m_GaussianNumbers[index], CultureInfo.InvariantCulture);
         }
     }
 }
