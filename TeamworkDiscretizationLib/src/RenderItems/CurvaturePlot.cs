@@ -11,7 +11,7 @@ namespace TeamworkDiscretizationLib.RenderItems
     /// </summary>
     public class CurvaturePlot : RenderItem
     {
-        private static int IntepolationSteps = 10;
+        private static int InterpolationSteps = 10;
 
         private Curvature m_Feature;
 

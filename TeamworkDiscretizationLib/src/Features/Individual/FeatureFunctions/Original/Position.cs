@@ -6,7 +6,7 @@ using TeamworkDataSetLib.Hybrid;
 namespace TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Original
 {
     /// <summary>
-    /// Outputs the raw coordinates as text, using the current culture's number format.
+    /// Outputs the raw coordinates as text, using the invariant culture's number format.
     /// </summary>
     public class Position : IndividualFeature
     {
