@@ -67,8 +67,7 @@ namespace TeamworkDiscretizationLib.Features.Environment
             // The unrotated ray points along +Y with length m_LOS; for an angle of 90 it ends at
             // (-m_LOS, 0) before translation.
             Vector3 los = new Vector3(0, m_LOS, 0);
-            los = Transform(los, r, t);
-            return los;
+            return Transform(los, r, t);
         }
 
         private Vector3 Transform(Vector3 pt, Matrix3 rotation, Matrix3 translation)

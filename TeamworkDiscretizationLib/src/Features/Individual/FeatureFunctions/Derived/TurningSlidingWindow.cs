@@ -37,9 +37,7 @@ namespace TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Derived
             // ignored.
             double dt = current.Time - prev.Time;
 
-            double turningGradient = GetTurningGradient(current.DataWrapper, prev.DataWrapper, prev2.DataWrapper, dt);
-
-            return turningGradient;
+            return GetTurningGradient(current.DataWrapper, prev.DataWrapper, prev2.DataWrapper, dt);
         }
 
         /// <summary>
@@ -51,8 +49,7 @@ namespace TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Derived
             double orientation1 = Orientation.GetOrientation(prev, current);
             double orientation2 = Orientation.GetOrientation(prev2, prev);
             double da = Orientation.GetAngleDistance(orientation1, orientation2);
-            double turningGradient = Turning.GetTurningGradient(da, dt);
-            return turningGradient;
+            return Turning.GetTurningGradient(da, dt);
         }
     }
 }

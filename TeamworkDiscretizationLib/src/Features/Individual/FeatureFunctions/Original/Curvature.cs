@@ -287,8 +287,7 @@ namespace TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Origina
             Matrix bissMatrix = Derivative(primMatrix);
             double prim = PolynomialFunction(primMatrix, xPoint);
             double biss = PolynomialFunction(bissMatrix, xPoint);
-            double curvature = GetCurvature(prim, biss);
-            return curvature;
+            return GetCurvature(prim, biss);
         }
 
 

@@ -35,16 +35,14 @@ namespace TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Origina
         public static double GetTurningGradient(ActionDataSetRow current, MultipleFileManager actionDataSet)
         {
             ActionDataSetRow prevState = actionDataSet.Get(current.ActionIdPrevious);
-            double turningGradient = GetTurningGradient(prevState, current);
-            return turningGradient;
+            return GetTurningGradient(prevState, current);
         }
 
         public static double GetTurningGradient(ActionDataSetRow start, ActionDataSetRow end)
         {
             double dt = end.Time - start.Time;
             double da = Orientation.GetAngleDistance(end.Yaw, start.Yaw);
-            double turningGradient = GetTurningGradient(da, dt);
-            return turningGradient;
+            return GetTurningGradient(da, dt);
         }
 
         /// <summary>

@@ -93,8 +93,7 @@ namespace TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Origina
             ActionDataSetRow prevState = actionDataSet.Get(current.ActionIdPrevious);
             double dt = current.Time - prevState.Time;
             double da = Orientation.GetAngleDistance(current.Yaw, prevState.Yaw);
-            double turningGradient = Turning.GetTurningGradient(da, dt);
-            return turningGradient;
+            return Turning.GetTurningGradient(da, dt);
         }
 
         public override FeatureResults Process(ActionDataSetRow current, MultipleFileManager actionDataSet)

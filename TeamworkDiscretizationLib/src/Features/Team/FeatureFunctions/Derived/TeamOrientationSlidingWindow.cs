@@ -57,8 +57,7 @@ namespace TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Derived
             double velX = (centroid.X - previousCentroid.X);
             double velY = (centroid.Y - previousCentroid.Y);
 
-            double orientation = Orientation.GetOrientation(velX, velY);
-            return orientation;
+            return Orientation.GetOrientation(velX, velY);
         }
     }
 }
