@@ -108,9 +108,9 @@ namespace TeamworkDiscretizationLib.Export
                         // The numeric FeatureTypeId is cast to the FeatureTypes enum, so ids must
                         // follow its order: Individual 0, Environment 1, Team 2, Hybrid 3.
                         Features.Feature.FeatureTypes featureType = (Features.Feature.FeatureTypes)featureTypeTableRow.FeatureTypeId;
-                        string columnName = "AgentId_" + action.Agent.Id + "_" + featureType.ToString() + "_" + featureTableRow.Name + "";
+                        string columnName = "AgentId_" + action.Agent.Id + "_" + featureType.ToString() + "_" + featureTableRow.Name;
                         // Keys can hold agent names; a space would split the ARFF attribute line.
-                        string columnNameWithKey = columnName + "_" + resultTableRow.Key.Replace(" ", "") + "";
+                        string columnNameWithKey = columnName + "_" + resultTableRow.Key.Replace(" ", "");
                         // If two results produce the same column name for one time, only the first
                         // value is kept and the later ones are logged and dropped.
                         try

@@ -40,7 +40,7 @@ namespace TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Derived
                 double gradient = TurningSlidingWindow.GetTurningGradient(centroid, previousCentroid, previousPreviousCentroid, time);
 
                 Turning.TurningState state = Turning.GetTurningState(gradient, m_Threshold);
-                results.Add(teamID + "", new FeatureResult(state.ToString() + ""));
+                results.Add(teamID + "", new FeatureResult(state.ToString()));
                 results.Add(teamID + "_Real", new FeatureResult(gradient.ToString(CultureInfo.InvariantCulture)));
             }
             return results;

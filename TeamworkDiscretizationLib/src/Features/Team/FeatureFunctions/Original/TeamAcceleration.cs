@@ -21,7 +21,7 @@ namespace TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Original
                 ActionDataWrapper meanData;
                 GetMeanInformation(teamInfo, out meanAngle, out meanData);
                 // Acceleration states use no threshold argument, unlike velocity and turning.
-                results.Add(key + "", new FeatureResult(Acceleration.GetAccelerationState(meanData.Acceleration).ToString() + ""));
+                results.Add(key + "", new FeatureResult(Acceleration.GetAccelerationState(meanData.Acceleration).ToString()));
                 results.Add(key + "_Real", new FeatureResult(meanData.Acceleration.ToString(CultureInfo.InvariantCulture)));
             }
 

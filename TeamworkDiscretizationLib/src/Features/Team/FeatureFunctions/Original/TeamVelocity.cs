@@ -25,7 +25,7 @@ namespace TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Original
                 GetMeanInformation(teamInfo, out meanAngle, out meanData);
                 // Team velocity comes from the mean of the team's rows; the "_Real" entry carries
                 // the raw mean velocity alongside the state discretised against the threshold.
-                results.Add(key + "", new FeatureResult(Velocity.GetVelocityState(meanData.Velocity, m_Threshold).ToString() + ""));
+                results.Add(key + "", new FeatureResult(Velocity.GetVelocityState(meanData.Velocity, m_Threshold).ToString()));
                 results.Add(key + "_Real", new FeatureResult(meanData.Velocity.ToString(CultureInfo.InvariantCulture)));
             }
 
