@@ -20,11 +20,11 @@ namespace TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Derived
             ActionDataSetRow previous = m_SlidingWindow.GetPreviousActionDataSetRow(current, actionDataSet);
 
             //Calculate Velocity
-            double deltaVelocity = Velocity.GetVelocity(previous, current);
-            Velocity.VelocityState state = Velocity.GetVelocityState(deltaVelocity, m_Threshold);
+            double velocity = Velocity.GetVelocity(previous, current);
+            Velocity.VelocityState state = Velocity.GetVelocityState(velocity, m_Threshold);
 
             results.Add("Discrete", new FeatureResult(state.ToString()));
-            results.Add("Real", new FeatureResult(deltaVelocity.ToString(CultureInfo.InvariantCulture)));
+            results.Add("Real", new FeatureResult(velocity.ToString(CultureInfo.InvariantCulture)));
             return results;
         }
     }

@@ -52,9 +52,9 @@ namespace TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Original
                 // against zero and the list is never empty.
                 if (!m_CohesionValues.ContainsKey(key))
                 {
-                    List<double> lst = new List<double>();
-                    lst.Add(0);
-                    m_CohesionValues.Add(key, lst);
+                    List<double> history = new List<double>();
+                    history.Add(0);
+                    m_CohesionValues.Add(key, history);
                 }
 
                 // Positions are used unscaled (scale 1); the range-normalising overload is not
@@ -249,12 +249,12 @@ namespace TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Original
 
             for (int i = 0; i < data.Rows; i++)
             {
-                Matrix tmpx = new Matrix(2, 1);
-                tmpx[0, 0] = data[i, 0];
-                tmpx[1, 0] = data[i, 1];
-                Matrix tmp = tmpx - meanVec;
-                Matrix transTmp = tmp.Transpose();
-                scatterMatrix = scatterMatrix + (tmp * transTmp);
+                Matrix point = new Matrix(2, 1);
+                point[0, 0] = data[i, 0];
+                point[1, 0] = data[i, 1];
+                Matrix centred = point - meanVec;
+                Matrix centredTransposed = centred.Transpose();
+                scatterMatrix = scatterMatrix + (centred * centredTransposed);
             }
             return scatterMatrix;
         }
