@@ -140,7 +140,7 @@ namespace TeamworkDataSetLib
         /// <summary>
         /// Maps an angle into (-180, 180]; e.g. 270 gives -90.
         /// </summary>
-        public static double NormalizeAngle2(double orientation)
+        public static double NormalizeAngleSigned(double orientation)
         {
             double normalized = NormalizeAngle(orientation);
             if (normalized > 180.0)

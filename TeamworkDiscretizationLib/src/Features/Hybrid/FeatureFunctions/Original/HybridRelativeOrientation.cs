@@ -35,7 +35,7 @@ namespace TeamworkDiscretizationLib.Features.Hybrid.FeatureFunctions.Original
                 Orientation.OrientationState state;
                 global::TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Original.RelativeOrientation.GetRelativeOrientation(current, translation, rotation, out angle, out state);
                 results.Add(teamID + "_Discrete", new FeatureResult(state.ToString()));
-                results.Add(teamID + "_Real", new FeatureResult(ActionDataWrapper.NormalizeAngle2(angle).ToString(CultureInfo.InvariantCulture)));
+                results.Add(teamID + "_Real", new FeatureResult(ActionDataWrapper.NormalizeAngleSigned(angle).ToString(CultureInfo.InvariantCulture)));
 
             }
             return results;

@@ -89,7 +89,7 @@ namespace TeamworkDiscretizationLib.Features.Individual.FeatureFunctions.Origina
         /// </summary>
         public static double GetAngleDistance(double newer, double older)
         {
-            return ActionDataWrapper.NormalizeAngle2(newer - older);
+            return ActionDataWrapper.NormalizeAngleSigned(newer - older);
         }
     }
 }

@@ -33,7 +33,7 @@ namespace TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Derived
 
                 results.Add(teamID + "_8", new FeatureResult(dir8.ToString()));
                 results.Add(teamID + "_4", new FeatureResult(dir4.ToString()));
-                results.Add(teamID + "_Real", new FeatureResult(ActionDataWrapper.NormalizeAngle2(orientation).ToString(CultureInfo.InvariantCulture)));
+                results.Add(teamID + "_Real", new FeatureResult(ActionDataWrapper.NormalizeAngleSigned(orientation).ToString(CultureInfo.InvariantCulture)));
             }
             return results;
         }

@@ -20,12 +20,12 @@ namespace TeamworkDiscretizationLib.Features.Team.FeatureFunctions.Original
                 ActionDataWrapper meanData;
                 GetMeanInformation(teamInfo, out meanAngle, out meanData);
                 // The same mean angle is discretised into eight and into four compass states;
-                // "_Real" holds the angle after NormalizeAngle2.
+                // "_Real" holds the angle after NormalizeAngleSigned.
                 Orientation.OrientationState dir8 = OrientationExt.GetOrientationState(meanAngle);
                 Orientation.OrientationState dir4 = Orientation.GetOrientationState(meanAngle);
                 results.Add(key + "_8", new FeatureResult(dir8.ToString()));
                 results.Add(key + "_4", new FeatureResult(dir4.ToString()));
-                results.Add(key + "_Real", new FeatureResult(ActionDataWrapper.NormalizeAngle2(meanAngle).ToString(CultureInfo.InvariantCulture)));
+                results.Add(key + "_Real", new FeatureResult(ActionDataWrapper.NormalizeAngleSigned(meanAngle).ToString(CultureInfo.InvariantCulture)));
             }
 
             return results;
